@@ -1,0 +1,16 @@
+namespace GalmeVio.My
+{
+    /// <summary>
+    /// My.Computer hosting container.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+    {
+        [global::System.Diagnostics.DebuggerHiddenAttribute]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer()
+        {
+        }
+    }
+}
