@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.Devices;
 
@@ -183,7 +182,7 @@ namespace GalmeVio
             try
             {
                 string SQLServer;
-                SQLServer = "Data Source=licensedb.example;" + "Initial Catalog=licensedb;" + "User Id=licenseuser;" + "Password=YOUR_DB_PASSWORD;" + "Integrated Security=False;Connect Timeout=30000";
+                SQLServer = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";" + "Initial Catalog=licensedb;" + "User Id=licenseuser;" + "Password=YOUR_DB_PASSWORD;" + "Integrated Security=False;Connect Timeout=30000";
                 sqlcon = new SqlConnection(SQLServer);
                 sqlcon.Open();
             }

@@ -1208,7 +1208,7 @@ namespace GalmeVio
             {
                 string constr;
 
-                constr = "Data Source=licence-db.quavaro.example;Initial Catalog=dbzircon;User Id=YOUR_LICENCE_DB_USER;Password=YOUR_LICENCE_DB_PASSWORD;Integrated Security=False;Connect Timeout=30000";
+                constr = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";Initial Catalog=dbzircon;User Id=YOUR_LICENCE_DB_USER;Password=YOUR_LICENCE_DB_PASSWORD;Integrated Security=False;Connect Timeout=30000";
                 sqlcon = new SqlConnection(constr);
                 sqlcon.Open();
             }
@@ -1547,7 +1547,7 @@ namespace GalmeVio
         {
             if (opt_ma.Checked)
             {
-                txt_server.Text = Application.StartupPath + "\\quavaro_db.mdb";
+                txt_server.Text = Application.StartupPath + "\\zircon_db.mdb";
                 txt_dbname.Text = "";
                 txt_dbpass.Text = "";
                 txt_dbusername.Text = "";
@@ -1761,6 +1761,36 @@ namespace GalmeVio
 
 
         private string setup_str;
+
+        // disk, board and product serials as the operating system reports them; empty where it does not
+        private void gethdno()
+        {
+            HDD_Serial = "";
+            if (System.IO.Directory.Exists("/sys/block"))
+            {
+                foreach (string disk in System.IO.Directory.GetDirectories("/sys/block"))
+                {
+                    if (string.IsNullOrEmpty(HDD_Serial))
+                        HDD_Serial = read_serial(disk + "/serial");
+                    if (string.IsNullOrEmpty(HDD_Serial))
+                        HDD_Serial = read_serial(disk + "/device/serial");
+                }
+            }
+            MB_serial = read_serial("/sys/class/dmi/id/board_serial");
+            Pro_serial = read_serial("/sys/class/dmi/id/product_uuid");
+        }
+
+        private static string read_serial(string path)
+        {
+            try
+            {
+                return Strings.Trim(System.IO.File.ReadAllText(path).Replace("\n", ""));
+            }
+            catch (Exception ex)
+            {
+                return "";
+            }
+        }
 
         private string HDD_Serial;
         private string MB_serial;

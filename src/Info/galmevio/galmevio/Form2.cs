@@ -302,6 +302,16 @@ namespace GalmeVio
             }
         }
 
+        private void Page_SetUp()
+        {
+            ws.PageSetup.CenterHeader = Heading;
+            ws.PageSetup.PrintArea = "$A$1:$" + col_str + "$" + CurrentRow_No;
+            if (flag_view)
+                App_Excel.Visible = true;
+            else
+                ws.PrintOut();
+        }
+
         public void create_report_html()
         {
             Module_Invoice.connection();

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+
+namespace GalmeVio.Tests
+{
+    // The program's databases beside it (Application.StartupPath), made fresh for each test from the shipped scripts.
+    static class TestData
+    {
+        public static string Folder { get { return Application.StartupPath; } }
+
+        public static void Fresh(bool registered)
+        {
+            Make("zircon_db.mdb", "zircon_db.sql");
+            Make("interpara.dll", "interpara.sql");
+            if (registered)
+                Sql("interpara.dll", "update db_setup set db_licence_no='TEST-KEY-1', db_licno_check='Y', db_flag='ACC', db_host='zircon_db.mdb', prj_activate='A'");
+            Sql("zircon_db.mdb", "insert into item_m (item_code, item_name, item_hname, unit, item_mrp) values ('P1', 'PARACETAMOL', 'pyaraset', 'STRIP', 12.5), ('C2', 'COUGH SYRUP', 'khansi', 'BTL', 55), ('B3', 'BANDAGE', 'patti', 'PCS', 10)");
+            Sql("zircon_db.mdb", "insert into Stock_Detail (item_code, lot_no, mfd_date, exp_date) values ('P1', 'L-P1', '20260101', '20271231'), ('C2', 'L-C2A', '20260201', '20270131'), ('C2', 'L-C2B', '20260301', '20270228')");
+        }
+
+        static void Make(string file, string script)
+        {
+            string path = Path.Combine(Folder, file);
+            File.Delete(path);
+            SqliteConnection.CreateFile(path);
+            Sql(file, File.ReadAllText(Path.Combine(Folder, script)));
+        }
+
+        public static void Sql(string file, string sql)
+        {
+            using (var con = new SqliteConnection("Data Source=" + Path.Combine(Folder, file)))
+            {
+                con.Open();
+                using (var cmd = new SqliteCommand(sql, con))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static List<object[]> Rows(string file, string sql)
+        {
+            var rows = new List<object[]>();
+            using (var con = new SqliteConnection("Data Source=" + Path.Combine(Folder, file)))
+            {
+                con.Open();
+                using (var cmd = new SqliteCommand(sql, con))
+                using (var reader = cmd.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        var row = new object[reader.FieldCount];
+                        reader.GetValues(row);
+                        rows.Add(row);
+                    }
+            }
+            return rows;
+        }
+    }
+
+    // Answers the dialogs a test's steps open, from a timer on the test's own thread: a message box is read and
+    // closed, an InputBox gets the next answer, and a step waiting for a form of a given type runs once it shows.
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        public readonly Queue<string> Inputs = new Queue<string>();
+        public Exception Failure;
+        readonly List<KeyValuePair<Type, Action<Form>>> steps = new List<KeyValuePair<Type, Action<Form>>>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Dialogs()
+        {
+            timer.Tick += Answer;
+            timer.Start();
+        }
+
+        public Dialogs On<T>(Action<T> step) where T : Form
+        {
+            steps.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), form => step((T)form)));
+            return this;
+        }
+
+        void Answer(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible || form.IsDisposed)
+                    continue;
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.Close();
+                }
+                else if (form.GetType() == typeof(Form) && form.AcceptButton != null && Inputs.Count > 0)
+                {
+                    form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+                else
+                {
+                    int next = steps.FindIndex(step => step.Key == form.GetType());
+                    if (next < 0)
+                        continue;
+                    Action<Form> step = steps[next].Value;
+                    steps.RemoveAt(next);
+                    try { step(form); }
+                    catch (Exception ex) { Failure = Failure ?? ex; }
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    static class Gui
+    {
+        // Runs the steps on a thread of their own, as the program's UI thread, and disposes the forms they left open.
+        public static void Run(Action steps)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try { steps(); }
+                catch (Exception ex) { failure = ex; }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    form.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromSeconds(90)))
+                throw new TimeoutException("The steps did not finish: a dialog may be waiting.");
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        // The README's start, GalmeVio.exe [form name], with this test's databases; the dialogs answers what it opens.
+        public static void Start(Dialogs dialogs, params string[] args)
+        {
+            Directory.SetCurrentDirectory(WorkFolder());
+            Module_Invoice.connStr = null;
+            typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
+            dialogs.Dispose();
+            if (dialogs.Failure != null)
+                ExceptionDispatchInfo.Capture(dialogs.Failure).Throw();
+        }
+
+        // Starts the program on a registered installation and runs the steps on its main window, which they leave open.
+        public static Dialogs MainWindow(Action<Form1, Dialogs> steps)
+        {
+            Dialogs dialogs = null;
+            Run(() =>
+            {
+                TestData.Fresh(true);
+                dialogs = new Dialogs();
+                dialogs.On<Form1>(form1 =>
+                {
+                    try { steps(form1, dialogs); }
+                    finally { form1.Close(); }
+                });
+                Start(dialogs);
+            });
+            return dialogs;
+        }
+
+        static string WorkFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "galmevio-tests");
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+    }
+}
