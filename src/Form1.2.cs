@@ -24,23 +24,25 @@ namespace GalmeVio
 
 			if (current_record == 0d)
 			{
-				str = "insert into item_m(item_code,item_name,unit,item_mrp) values (?,?,?,?)";
+				str = "insert into item_m(item_code,item_name,item_hname,unit,item_mrp) values (?,?,?,?,?)";
 				Module_Invoice.connection();
 				Module_Invoice.con.Open();
 				cmd = new OleDbCommand(str, Module_Invoice.con);
 				cmd.Parameters.AddWithValue("@item_code", Strings.UCase(Strings.Trim(txticode.Text)));
 				cmd.Parameters.AddWithValue("@item_name", Strings.UCase(Strings.Trim(txtename.Text)));
+				cmd.Parameters.AddWithValue("@item_hname", Strings.Trim(txthname.Text));
 				cmd.Parameters.AddWithValue("@unit", Strings.UCase(Strings.Trim(txtunit.Text)));
 				cmd.Parameters.AddWithValue("@item_mrp", Strings.UCase(Strings.Trim(txtrate.Text)));
 				cmd.ExecuteNonQuery();
 			}
 			else
 			{
-				str = "update item_m set item_name=?,unit=?,item_mrp=? where item_code=?";
+				str = "update item_m set item_name=?,item_hname=?,unit=?,item_mrp=? where item_code=?";
 				Module_Invoice.connection();
 				Module_Invoice.con.Open();
 				cmd = new OleDbCommand(str, Module_Invoice.con);
 				cmd.Parameters.AddWithValue("@item_name", Strings.UCase(Strings.Trim(txtename.Text)));
+				cmd.Parameters.AddWithValue("@item_hname", Strings.Trim(txthname.Text));
 				cmd.Parameters.AddWithValue("@unit", Strings.UCase(Strings.Trim(txtunit.Text)));
 				cmd.Parameters.AddWithValue("@item_mrp", Strings.UCase(Strings.Trim(txtrate.Text)));
 				cmd.Parameters.AddWithValue("@item_code", Strings.UCase(Strings.Trim(txticode.Text)));
@@ -111,6 +113,7 @@ namespace GalmeVio
 				current_record = Conversions.ToDouble(ds.Tables[0].Rows[0]["item_srno"] + "");
 				txticode.Text = Conversions.ToString(ds.Tables[0].Rows[0]["item_code"] + "");
 				txtename.Text = Conversions.ToString(ds.Tables[0].Rows[0]["item_name"] + "");
+				txthname.Text = Conversions.ToString(ds.Tables[0].Rows[0]["item_hname"] + "");
 				txtunit.Text = Conversions.ToString(ds.Tables[0].Rows[0]["unit"] + "");
 				txtrate.Text = Conversions.ToString(ds.Tables[0].Rows[0]["item_mrp"] + "");
 			}

@@ -27,7 +27,7 @@ namespace GalmeVio
 				lst_item_master.Items.Clear();
 				
 				for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-					atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + "";
+					atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"])))) + "";
 					lst_item_master.Items.Add(atr);
 				}
 				
@@ -189,18 +189,13 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					
 					for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-						atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(8 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_unit"] + ""))) + Strings.Space(5 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_rate"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_rate"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_ename"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_ename"])))) + "";
+						atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + "";
 						lst_item_master.Items.Add(atr);
 					}
 					
 					
 					ds.Clear();
 					ds = null;
-					for (row = 0; row <= dgv_item.Rows.Count - 1; row++) {
-						temp = Conversions.ToString(dgv_item.Rows[row].Cells[2].Value);
-						dgv_item.Rows[row].Cells[2].Value = dgv_item.Rows[row].Cells[9].Value;
-						dgv_item.Rows[row].Cells[9].Value = temp;
-					}
 					
 					
 					
@@ -211,9 +206,6 @@ namespace GalmeVio
 					
 					txti_name.Font = new System.Drawing.Font("Kruti Dev 030", 16, System.Drawing.FontStyle.Regular);
 					txth_name.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.5f);
-					atra = txti_name.Text;
-					txti_name.Text = txth_name.Text;
-					txth_name.Text = atra;
 				} else {
 					sqll = "select * from item_m order by item_name ";
 					adapt = new global::System.Data.OleDb.OleDbDataAdapter();
@@ -226,7 +218,7 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					lst_item_master.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Regular);
 					for (j = 0; j <= dsa.Tables[0].Rows.Count - 1; j++) {
-						atr = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"])))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"])))) + "";
+						atr = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"])))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"])))) + "";
 						lst_item_master.Items.Add(atr);
 						
 					}
@@ -239,6 +231,14 @@ namespace GalmeVio
 					dgv_item.Columns[2].DefaultCellStyle.Font = new System.Drawing.Font("Times New Roman", 12);
 					
 				}
+				for (row = 0; row <= dgv_item.Rows.Count - 1; row++) {
+					temp = Conversions.ToString(dgv_item.Rows[row].Cells[2].Value);
+					dgv_item.Rows[row].Cells[2].Value = dgv_item.Rows[row].Cells[9].Value;
+					dgv_item.Rows[row].Cells[9].Value = temp;
+				}
+				atra = txti_name.Text;
+				txti_name.Text = txth_name.Text;
+				txth_name.Text = atra;
 				txti_code.Focus();
 			} catch (global::System.Exception ex) {
 				ProjectData.SetProjectError(ex);

@@ -5,7 +5,7 @@ CREATE TABLE item_m (
     item_name TEXT DEFAULT '' COLLATE NOCASE,
     item_hname TEXT DEFAULT '' COLLATE NOCASE,
     unit TEXT DEFAULT '' COLLATE NOCASE,
-    item_mrp REAL DEFAULT 0
+    item_mrp DOUBLE DEFAULT 0
 );
 CREATE TABLE Stock_Detail (
     item_code TEXT DEFAULT '' COLLATE NOCASE,
@@ -17,9 +17,9 @@ CREATE TABLE txn_m (
     txn_date TEXT DEFAULT '',
     txn_custname TEXT DEFAULT '' COLLATE NOCASE,
     txn_itemcode TEXT DEFAULT '' COLLATE NOCASE,
-    txn_itemqty REAL DEFAULT 0,
-    txn_rate REAL DEFAULT 0,
-    txn_amt REAL DEFAULT 0,
+    txn_itemqty DOUBLE DEFAULT 0,
+    txn_rate DOUBLE DEFAULT 0,
+    txn_amt DOUBLE DEFAULT 0,
     txn_no INTEGER DEFAULT 0,
     txn_lotno TEXT DEFAULT '' COLLATE NOCASE,
     txn_expdt TEXT DEFAULT '',
@@ -27,7 +27,7 @@ CREATE TABLE txn_m (
 );
 CREATE TABLE setup (
     font_name TEXT DEFAULT '',
-    font_size REAL DEFAULT 0,
+    font_size DOUBLE DEFAULT 0,
     Inp_lang TEXT DEFAULT '',
     Prt_lang TEXT DEFAULT ''
 );

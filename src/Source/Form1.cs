@@ -43,7 +43,7 @@ namespace GalmeVio
                 txti_unit.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["unit"], ""))));
                 txt_irate.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_mrp"], ""))));
                 txti_name.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_name"], ""))));
-                txth_name.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_name"], ""))));
+                txth_name.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_hname"], ""))));
 
 
                 fill_lotno();
@@ -147,7 +147,7 @@ namespace GalmeVio
 
             if (Operators.CompareString(Module_Invoice.font_name, "", false) == 0 & Conversion.Val(Module_Invoice.font_size) == 0.0 & Operators.CompareString(Module_Invoice.InputLang, "", false) == 0 & Operators.CompareString(Module_Invoice.PrintLang, "", false) == 0)
             {
-                sql = "insert into setup (font_name,font_size,Input,Print) values (?,?,?,?)";
+                sql = "insert into setup (font_name,font_size,Inp_lang,Prt_lang) values (?,?,?,?)";
             }
             else
             {
@@ -266,6 +266,7 @@ namespace GalmeVio
                 dgv_item.Rows[row_count_detail].Cells[8].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[6].Value);
                 dgv_item.Rows[row_count_detail].Cells[7].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[0].Value);
                 dgv_item.Rows[row_count_detail].Cells[11].Value = txt_lotno.Text;
+                dgv_item.Rows[row_count_detail].Cells[12].Value = txt_mfd_date.Text;
                 dgv_item.Rows[row_count_detail].Cells[13].Value = txt_expdate.Text;
 
                 while (true)

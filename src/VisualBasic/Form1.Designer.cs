@@ -38,6 +38,7 @@ namespace GalmeVio
 				dgv_item.Rows[rw2].Cells[8].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[6].Value);
 				dgv_item.Rows[rw2].Cells[7].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[0].Value);
 				dgv_item.Rows[rw2].Cells[11].Value = txt_lotno.Text;
+				dgv_item.Rows[rw2].Cells[12].Value = txt_mfd_date.Text;
 				dgv_item.Rows[rw2].Cells[13].Value = txt_expdate.Text;
 				while (true)
 				{

@@ -226,7 +226,7 @@ namespace GalmeVio
 		{
 			e.Handled = false;
 			int index;
-            string lst_string= ((System.Windows.Forms.TextBox)sender).Text + e.KeyChar.ToString();
+            string lst_string= ((System.Windows.Forms.TextBox)sender).Text + (char.IsControl(e.KeyChar) ? "" : e.KeyChar.ToString());
 			int lst_len = Strings.Len(lst_string);
 
 			if (lst_len == 0) {

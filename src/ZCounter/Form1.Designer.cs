@@ -686,6 +686,16 @@ namespace GalmeVio
 
             Module_Invoice.connection();
             Module_Invoice.con.Open();
+            dacmd = new System.Data.OleDb.OleDbDataAdapter(sql, Module_Invoice.con);
+            System.Data.DataSet ds = new System.Data.DataSet();
+            dacmd.Fill(ds);
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                Module_Invoice.font_name = Conversions.ToString(ds.Tables[0].Rows[0]["font_name"] + "");
+                Module_Invoice.font_size = (float)Conversion.Val(ds.Tables[0].Rows[0]["font_size"]);
+                Module_Invoice.InputLang = Conversions.ToString(ds.Tables[0].Rows[0]["Inp_lang"] + "");
+                Module_Invoice.PrintLang = Conversions.ToString(ds.Tables[0].Rows[0]["Prt_lang"] + "");
+            }
             fill();
             fill_listmaster();
             txtid.Text = Convert.ToString(dgv_cust.Rows[0].Cells[0].Value);

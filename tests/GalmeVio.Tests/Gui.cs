@@ -62,34 +62,52 @@ namespace GalmeVio.Tests
         }
     }
 
-    // Answers the dialogs a test's steps open, from a timer on the test's own thread: a message box is read and
-    // closed, an InputBox gets the next answer, and a step waiting for a form of a given type runs once it shows.
+    // Answers the dialogs a test's steps open, from timers on the test's own thread: a message box is read and
+    // closed, an InputBox gets the next answer, and a step waiting for a form of a given type runs once it shows
+    // (a timer of its own, so that steps can open the forms that later steps wait for).
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<string> Inputs = new Queue<string>();
         public Exception Failure;
-        readonly List<KeyValuePair<Type, Action<Form>>> steps = new List<KeyValuePair<Type, Action<Form>>>();
-        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
 
         public Dialogs()
         {
-            timer.Tick += Answer;
+            Every(Answer);
+        }
+
+        void Every(EventHandler tick)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += tick;
+            timers.Add(timer);
             timer.Start();
+        }
+
+        static IEnumerable<Form> Shown()
+        {
+            return Application.OpenForms.Cast<Form>().Where(form => form.Visible && !form.IsDisposed).ToList();
         }
 
         public Dialogs On<T>(Action<T> step) where T : Form
         {
-            steps.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), form => step((T)form)));
+            Every((sender, e) =>
+            {
+                T form = Shown().OfType<T>().FirstOrDefault();
+                if (form == null || !((System.Windows.Forms.Timer)sender).Enabled)
+                    return;
+                ((System.Windows.Forms.Timer)sender).Stop();
+                try { step(form); }
+                catch (Exception ex) { Failure = Failure ?? ex; }
+            });
             return this;
         }
 
         void Answer(object sender, EventArgs e)
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form form in Shown())
             {
-                if (!form.Visible || form.IsDisposed)
-                    continue;
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
@@ -100,22 +118,13 @@ namespace GalmeVio.Tests
                     form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
                     ((Button)form.AcceptButton).PerformClick();
                 }
-                else
-                {
-                    int next = steps.FindIndex(step => step.Key == form.GetType());
-                    if (next < 0)
-                        continue;
-                    Action<Form> step = steps[next].Value;
-                    steps.RemoveAt(next);
-                    try { step(form); }
-                    catch (Exception ex) { Failure = Failure ?? ex; }
-                }
             }
         }
 
         public void Dispose()
         {
-            timer.Dispose();
+            foreach (var timer in timers)
+                timer.Dispose();
         }
     }
 
@@ -133,8 +142,9 @@ namespace GalmeVio.Tests
                     form.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(90)))
+            if (!thread.Join(TimeSpan.FromSeconds(40)))
                 throw new TimeoutException("The steps did not finish: a dialog may be waiting.");
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
@@ -176,6 +186,28 @@ namespace GalmeVio.Tests
                 Directory.Delete(folder, true);
             Directory.CreateDirectory(folder);
             return folder;
+        }
+    }
+}
+
+namespace GalmeVio.Tests
+{
+    static class Events
+    {
+        // Raises a control's event as Windows Forms does, through its protected On... method.
+        public static void Raise(this Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
+        }
+
+        public static void Press(this Control control, char key)
+        {
+            control.Raise("OnKeyPress", new KeyPressEventArgs(key));
+        }
+
+        public static string Cell(this DataGridView grid, int row, int column)
+        {
+            return Convert.ToString(grid.Rows[row].Cells[column].Value);
         }
     }
 }

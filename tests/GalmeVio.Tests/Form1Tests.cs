@@ -1,0 +1,141 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GalmeVio.Tests
+{
+    public class Form1Tests
+    {
+        static void Pick(Form1 form1, string name)
+        {
+            form1.lst_item_master.SelectedIndex = form1.lst_item_master.FindString(name);
+            form1.lst_item_master.Raise("OnClick", System.EventArgs.Empty);
+        }
+
+        static void AddLine(Form1 form1, string customer, string name, string qty, string rate = null)
+        {
+            form1.txtid.Text = customer;
+            Pick(form1, name);
+            form1.txtqty.Text = qty;
+            if (rate != null)
+                form1.txt_irate.Text = rate;
+            form1.txt_irate.Press('\r');
+        }
+
+        [Fact]
+        public void ItemMasterAddsEditsAndRefusesEmptyFields()
+        {
+            var dialogs = Gui.MainWindow((form1, d) =>
+            {
+                form1.btnnew.PerformClick();
+                Assert.True(form1.GroupBox4.Visible);
+                form1.btnaed.PerformClick();
+                form1.txticode.Text = "n4";
+                form1.txticode.Raise("OnLostFocus", System.EventArgs.Empty);
+                form1.txtename.Text = "nasal drops";
+                form1.txthname.Text = "naak ki dawa";
+                form1.txtunit.Text = "btl";
+                form1.txtrate.Text = "30";
+                form1.btnsave.PerformClick();
+                Assert.Contains(form1.lst_item_master.Items.Cast<string>(), item => item.StartsWith("NASAL DROPS"));
+
+                form1.btnaed.PerformClick();
+                form1.txticode.Text = "p1";
+                form1.txticode.Raise("OnLostFocus", System.EventArgs.Empty);
+                Assert.Equal("PARACETAMOL", form1.txtename.Text);
+                Assert.Equal("pyaraset", form1.txthname.Text);
+                form1.txtrate.Text = "14";
+                form1.btnsave.PerformClick();
+
+                form1.btnaed.PerformClick();
+                form1.txticode.Text = "Z1";
+                form1.txtename.Text = "ZINC";
+                form1.btnsave.PerformClick();
+                form1.btnback.PerformClick();
+                Assert.False(form1.GroupBox4.Visible);
+            });
+            Assert.Equal(new[] { "Record saved", "Record saved" }, dialogs.Messages.Take(2));
+            Assert.Contains("Please Enter Following Data", dialogs.Messages[2]);
+            Assert.Contains("1. Item Unit", dialogs.Messages[2]);
+            Assert.Contains("2. Item Rate", dialogs.Messages[2]);
+            var items = TestData.Rows("zircon_db.mdb", "select item_code, item_name, item_hname, unit, item_mrp from item_m order by item_srno");
+            Assert.Equal(new object[] { "N4", "NASAL DROPS", "naak ki dawa", "BTL", 30.0 }, items[3]);
+            Assert.Equal(new object[] { "P1", "PARACETAMOL", "pyaraset", "STRIP", 14.0 }, items[0]);
+            Assert.Equal(4, items.Count);
+        }
+
+        [Fact]
+        public void ItemIsPickedWithItsLotsByListCodeOrName()
+        {
+            var dialogs = Gui.MainWindow((form1, d) =>
+            {
+                Pick(form1, "PARACETAMOL");
+                Assert.Equal(new[] { "P1", "PARACETAMOL", "STRIP", "12.5", "pyaraset", "L-P1", "01/01/2026", "31/12/2027" },
+                    new[] { form1.txti_code.Text, form1.txti_name.Text, form1.txti_unit.Text, form1.txt_irate.Text, form1.txth_name.Text, form1.txt_lotno.Text, form1.txt_mfd_date.Text, form1.txt_expdate.Text });
+                Assert.False(form1.gp_lot.Visible);
+
+                Pick(form1, "COUGH SYRUP");
+                Assert.True(form1.gp_lot.Visible);
+                form1.dgv_lot.CurrentCell = form1.dgv_lot.Rows[1].Cells[2];
+                form1.dgv_lot.Raise("OnClick", System.EventArgs.Empty);
+                Assert.Equal("L-C2B", form1.txt_lotno.Text);
+                Assert.Equal("28/02/2027", form1.txt_expdate.Text);
+                Assert.False(form1.gp_lot.Visible);
+
+                form1.txti_code.Text = "b3";
+                form1.txti_code.Raise("OnValidated", System.EventArgs.Empty);
+                Assert.Equal("BANDAGE", form1.txti_name.Text);
+                Assert.Equal("", form1.txt_lotno.Text);
+
+                form1.txti_name.Text = "PARA";
+                form1.txti_name.Press('\r');
+                Assert.Equal("P1", form1.txti_code.Text);
+
+                form1.txti_code.Text = "XX";
+                form1.txti_code.Raise("OnValidated", System.EventArgs.Empty);
+                Assert.Equal("", form1.txti_code.Text);
+            });
+            Assert.Equal(new[] { "Item not Found" }, dialogs.Messages);
+        }
+
+        [Fact]
+        public void LinesAreAddedEditedMovedAndRemovedWithCustomerTotals()
+        {
+            Gui.MainWindow((form1, d) =>
+            {
+                AddLine(form1, "B", "BANDAGE", "3");
+                AddLine(form1, "A", "PARACETAMOL", "2");
+                Assert.Equal("", form1.txti_code.Text + form1.txtqty.Text + form1.txt_irate.Text + form1.txt_lotno.Text);
+                DataGridView lines = form1.dgv_item, customers = form1.dgv_cust;
+                Assert.Equal(new[] { "A", "P1", "PARACETAMOL", "STRIP", "2", "12.5", "25", "L-P1", "01/01/2026", "31/12/2027" },
+                    new[] { 0, 1, 2, 3, 4, 5, 6, 11, 12, 13 }.Select(column => lines.Cell(0, column)));
+                Assert.Equal("B", lines.Cell(1, 0));
+                Assert.Equal(new[] { "25", "1", "30", "1" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
+
+                lines.CurrentCell = lines.Rows[0].Cells[4];
+                lines.Rows[0].Cells[4].Value = "3";
+                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(4, 0));
+                Assert.Equal("38", lines.Cell(0, 6));
+                Assert.Equal("38", customers.Cell(0, 2));
+
+                lines.CurrentCell = lines.Rows[0].Cells[5];
+                lines.Rows[0].Cells[5].Value = "10";
+                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(5, 0));
+                Assert.Equal("Y", lines.Cell(0, 10));
+                Assert.Equal("30", customers.Cell(0, 2));
+
+                lines.CurrentCell = lines.Rows[0].Cells[0];
+                lines.Rows[0].Cells[0].Value = "b";
+                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("B", lines.Cell(0, 0));
+                Assert.Equal(new[] { "", "", "60", "2" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
+
+                lines.CurrentCell = lines.Rows[1].Cells[4];
+                lines.Rows[1].Cells[4].Value = "0";
+                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(4, 1));
+                Assert.Equal(1, lines.Rows.Count);
+            });
+        }
+    }
+}
