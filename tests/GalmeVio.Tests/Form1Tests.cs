@@ -137,5 +137,100 @@ namespace GalmeVio.Tests
                 Assert.Equal(1, lines.Rows.Count);
             });
         }
+    
+        [Fact]
+        public void MarkedRatesAndTheEntryRateUpdateTheItemMaster()
+        {
+            Gui.MainWindow((form1, d) =>
+            {
+                AddLine(form1, "A", "PARACETAMOL", "1", "15");
+                AddLine(form1, "A", "BANDAGE", "1");
+                DataGridView lines = form1.dgv_item;
+                int bandage = lines.Cell(0, 1) == "B3" ? 0 : 1;
+                lines.CurrentCell = lines.Rows[bandage].Cells[5];
+                lines.Rows[bandage].Cells[5].Value = "16";
+                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(5, bandage));
+                Pick(form1, "COUGH SYRUP");
+                form1.txt_irate.Text = "60";
+                form1.btn_update1.PerformClick();
+            });
+            var rates = TestData.Rows("zircon_db.mdb", "select item_code, item_mrp from item_m order by item_code");
+            Assert.Equal(new[] { "B3 16", "C2 60", "P1 12.5" }, rates.Select(row => row[0] + " " + row[1]));
+        }
+
+        [Fact]
+        public void FontAndLanguageSettingsAreSavedAndReadAtTheNextStart()
+        {
+            var first = Gui.MainWindow((form1, d) =>
+            {
+                Assert.Equal("", Module_Invoice.font_name ?? "");
+                form1.btn_font.PerformClick();
+                Assert.True(form1.GroupBox3.Visible);
+                form1.txt_fontname.Text = "Mangal";
+                form1.txt_fontsize.Text = "14";
+                form1.rb_inp_Hindi.Checked = true;
+                form1.btn_setfont.PerformClick();
+                form1.btn_font_back.PerformClick();
+                Assert.False(form1.GroupBox3.Visible);
+                Assert.True(form1.lst_item_master.Enabled);
+            }, () => TestData.Sql("zircon_db.mdb", "delete from setup"));
+            Assert.Equal(new[] { "Saved Successfully" }, first.Messages);
+            Assert.Equal(new[] { "Mangal 14 H E" }, TestData.Rows("zircon_db.mdb", "select * from setup").Select(row => string.Join(" ", row)));
+
+            Gui.MainWindow((form1, d) =>
+            {
+                Assert.Equal(16f, Module_Invoice.font_size);
+                form1.btn_font.PerformClick();
+                form1.txt_fontname.Text = "Mangal";
+                form1.txt_fontsize.Text = "12";
+                form1.rb_prt_hindi.Checked = true;
+                form1.btn_setfont.PerformClick();
+            });
+            Assert.Equal(new[] { "Mangal 12 E H" }, TestData.Rows("zircon_db.mdb", "select * from setup").Select(row => string.Join(" ", row)));
+        }
+
+        [Fact]
+        public void SecondLanguageInputSwapsTheListTheLinesAndTheEntryBoxes()
+        {
+            Gui.MainWindow((form1, d) =>
+            {
+                AddLine(form1, "A", "PARACETAMOL", "1");
+                Pick(form1, "BANDAGE");
+                form1.chkinput.Checked = true;
+                Assert.Equal(new[] { "patti", "khansi", "pyaraset" }, form1.lst_item_master.Items.Cast<string>().Select(item => item.Substring(0, 100).Trim()));
+                Assert.Equal("P1", form1.lst_item_master.Items.Cast<string>().Last().Substring(100, 20).Trim());
+                Assert.Equal(new[] { "pyaraset", "PARACETAMOL" }, new[] { form1.dgv_item.Cell(0, 2), form1.dgv_item.Cell(0, 9) });
+                Assert.Equal(new[] { "patti", "BANDAGE" }, new[] { form1.txti_name.Text, form1.txth_name.Text });
+                form1.chkinput.Checked = false;
+                Assert.Equal("BANDAGE", form1.lst_item_master.Items[0].ToString().Substring(0, 100).Trim());
+                Assert.Equal(new[] { "PARACETAMOL", "pyaraset" }, new[] { form1.dgv_item.Cell(0, 2), form1.dgv_item.Cell(0, 9) });
+                Assert.Equal(new[] { "BANDAGE", "patti" }, new[] { form1.txti_name.Text, form1.txth_name.Text });
+            });
+        }
+
+        [Fact]
+        public void FunctionKeysMoveTheFocusAndExitEndsTheProgram()
+        {
+            Form1 main = null;
+            Gui.MainWindow((form1, d) =>
+            {
+                main = form1;
+                AddLine(form1, "A", "PARACETAMOL", "1");
+                form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F1));
+                Assert.True(form1.dgv_cust.Focused);
+                Assert.True(form1.dgv_cust.Rows[0].Cells[0].Selected);
+                Assert.Equal(-1, form1.lst_item_master.SelectedIndex);
+                form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F2));
+                Assert.True(form1.lst_item_master.Focused);
+                Assert.Equal(0, form1.lst_item_master.SelectedIndex);
+                form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F3));
+                Assert.True(form1.dgv_item.Focused);
+                Assert.True(form1.dgv_item.Rows[0].Cells[0].Selected);
+                form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F4));
+                Assert.True(form1.chkinput.Focused);
+                form1.btn_exit.PerformClick();
+            });
+            Assert.True(main.IsDisposed);
+        }
     }
 }

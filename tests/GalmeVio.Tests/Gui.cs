@@ -154,7 +154,8 @@ namespace GalmeVio.Tests
         public static void Start(Dialogs dialogs, params string[] args)
         {
             Directory.SetCurrentDirectory(WorkFolder());
-            Module_Invoice.connStr = null;
+            foreach (FieldInfo field in typeof(Module_Invoice).GetFields(BindingFlags.Public | BindingFlags.Static))
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
             typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
             dialogs.Dispose();
             if (dialogs.Failure != null)
@@ -162,17 +163,22 @@ namespace GalmeVio.Tests
         }
 
         // Starts the program on a registered installation and runs the steps on its main window, which they leave open.
-        public static Dialogs MainWindow(Action<Form1, Dialogs> steps)
+        public static Dialogs MainWindow(Action<Form1, Dialogs> steps, Action prepare = null)
         {
             Dialogs dialogs = null;
             Run(() =>
             {
                 TestData.Fresh(true);
+                prepare?.Invoke();
                 dialogs = new Dialogs();
                 dialogs.On<Form1>(form1 =>
                 {
                     try { steps(form1, dialogs); }
-                    finally { form1.Close(); }
+                    finally
+                    {
+                        if (!form1.IsDisposed)
+                            form1.Close();
+                    }
                 });
                 Start(dialogs);
             });
