@@ -14,7 +14,7 @@ namespace Scripting
         public TextStream CreateTextFile(string FileName, bool Overwrite = true, bool Unicode = false)
         {
             var stream = new FileStream(WindowsPath.ToLocal(FileName), Overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write);
-            return new TextStream(new StreamWriter(stream, Unicode ? Encoding.Unicode : Encoding.Default));
+            return new TextStream(new StreamWriter(stream, Unicode ? Encoding.Unicode : new UTF8Encoding(false)));
         }
     }
 

@@ -184,9 +184,12 @@ namespace Microsoft.VisualBasic
 
         public static int Shell(string PathName, AppWinStyle Style = AppWinStyle.MinimizedFocus, bool Wait = false, int Timeout = -1)
         {
-            string command = (PathName ?? "").Trim();
-            int split = command.IndexOf(' ');
-            var start = new ProcessStartInfo(split < 0 ? command : command.Substring(0, split), split < 0 ? "" : command.Substring(split + 1).Trim());
+            // Split as Windows does (spaces, "quoted" parts), then quote each part for Mono, whose parser reads '\' as an escape.
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (System.Text.RegularExpressions.Match part in System.Text.RegularExpressions.Regex.Matches(PathName ?? "", "\"[^\"]*\"|\\S+"))
+                parts.Add(part.Value.Trim('"'));
+            if (parts.Count == 0) throw new ArgumentException("Argument 'PathName' cannot be empty.");
+            var start = new ProcessStartInfo(parts[0], string.Join(" ", parts.GetRange(1, parts.Count - 1).ConvertAll(part => "'" + part.Replace("'", "'\\''") + "'")));
             start.UseShellExecute = false;
             try
             {

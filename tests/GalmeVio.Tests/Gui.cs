@@ -20,7 +20,7 @@ namespace GalmeVio.Tests
             Make("zircon_db.mdb", "zircon_db.sql");
             Make("interpara.dll", "interpara.sql");
             if (registered)
-                Sql("interpara.dll", "update db_setup set db_licence_no='TEST-KEY-1', db_licno_check='Y', db_flag='ACC', db_host='zircon_db.mdb', prj_activate='A'");
+                Sql("interpara.dll", "update db_setup set db_licence_no='TEST-KEY-1', db_licno_check='Y', db_flag='ACC', db_host='zircon_db.mdb', prj_activate='A', comp_name='GALME MEDICAL', comp_add='MG ROAD'");
             Sql("zircon_db.mdb", "insert into item_m (item_code, item_name, item_hname, unit, item_mrp) values ('P1', 'PARACETAMOL', 'pyaraset', 'STRIP', 12.5), ('C2', 'COUGH SYRUP', 'khansi', 'BTL', 55), ('B3', 'BANDAGE', 'patti', 'PCS', 10)");
             Sql("zircon_db.mdb", "insert into Stock_Detail (item_code, lot_no, mfd_date, exp_date) values ('P1', 'L-P1', '20260101', '20271231'), ('C2', 'L-C2A', '20260201', '20270131'), ('C2', 'L-C2B', '20260301', '20270228')");
         }
@@ -184,6 +184,9 @@ namespace GalmeVio.Tests
             });
             return dialogs;
         }
+
+        // c:\Reports, where the program writes its memos and reports.
+        public static string Reports { get { return Path.Combine(Path.GetTempPath(), "galmevio-tests", "Reports"); } }
 
         static string WorkFolder()
         {

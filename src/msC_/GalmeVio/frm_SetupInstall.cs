@@ -1114,6 +1114,8 @@ namespace GalmeVio
                 tdbname = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["db_name"], "")));
                 tdbusername = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["db_username"], "")));
                 tdbpass = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["db_password"], "")));
+                Module_Invoice.Company_Name = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["comp_name"], "")));
+                Module_Invoice.Company_add1 = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["comp_add"], "")));
 
                 if (string.Compare(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(ds.Tables[0].Rows[0]["prj_activate"], ""))), "A") != 0)
                     btn_ny.Enabled = false;

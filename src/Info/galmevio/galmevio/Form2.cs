@@ -195,7 +195,7 @@ namespace GalmeVio
 
 
 
-            sql_full = "Select txn_itemcode,txn_itemqty,txn_expdt,txn_amt,txn_no,unit,item_name,txn_lotno from txn_m,item_m where txn_itemcode=item_code and txn_no = " + transno + "";
+            sql_full = "Select txn_itemcode,txn_itemqty,txn_expdt,txn_amt,txn_no,unit,item_name,item_hname,txn_lotno from txn_m,item_m where txn_itemcode=item_code and txn_no = " + transno + "";
             adp = new OleDbDataAdapter(sql_full, Module_Invoice.con);
             ds = new DataSet();
             adp.Fill(ds);
@@ -237,7 +237,7 @@ namespace GalmeVio
                                 ws.get_Range("C" + CurrentRow_No, System.Reflection.Missing.Value).FormulaR1C1 = "";
                             }
 
-                            ws.get_Range("D" + CurrentRow_No, System.Reflection.Missing.Value).FormulaR1C1 = withBlock.Tables[0].Rows[(int)i]["txn_itemqty"] + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[(int)i].Cells[3].Value))) + "";
+                            ws.get_Range("D" + CurrentRow_No, System.Reflection.Missing.Value).FormulaR1C1 = withBlock.Tables[0].Rows[(int)i]["txn_itemqty"] + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[(int)i]["unit"] + ""))) + "";
                             ws.get_Range("E" + CurrentRow_No, System.Reflection.Missing.Value).FormulaR1C1 = withBlock.Tables[0].Rows[(int)i]["txn_amt"] + "";
                             Total_Amt = Conversions.ToDouble(Operators.AddObject(Total_Amt, withBlock.Tables[0].Rows[(int)i]["txn_amt"]));
                         }
@@ -406,7 +406,7 @@ namespace GalmeVio
             sb.Append("<td><font face='Times New Roman' size=3px><b>Qty.</b></font></td>");
             sb.Append("<td><font face='Times New Roman' size=3px><b>Amount</b></font></td>");
             sb.Append("</tr>");
-            sql_full = "Select txn_itemcode,txn_itemqty,txn_expdt,txn_amt,txn_no,unit,item_name,txn_lotno from txn_m,item_m where txn_itemcode=item_code and txn_no = " + transno + "";
+            sql_full = "Select txn_itemcode,txn_itemqty,txn_expdt,txn_amt,txn_no,unit,item_name,item_hname,txn_lotno from txn_m,item_m where txn_itemcode=item_code and txn_no = " + transno + "";
             adp = new OleDbDataAdapter(sql_full, Module_Invoice.con);
             ds = new DataSet();
             adp.Fill(ds);
@@ -448,7 +448,7 @@ namespace GalmeVio
                                 Col_100 = "'" + exp_dt;
                             else
                                 Col_100 = "'";
-                            Qty_200 = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_itemqty"] + "")) + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[i].Cells[3].Value))) + "";
+                            Qty_200 = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_itemqty"] + "")) + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["unit"] + ""))) + "";
                             Amt_150 = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_amt"] + ""));
                             Total_Amt += Conversions.ToDouble(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_amt"] + "")));
 
