@@ -9,16 +9,20 @@ namespace GalmeVio
         [STAThread]
         static void Main(string[] args)
         {
+            // Application.Exit() in the dialog (a refused licence, a failed hardware check, other errors) ends the start.
+            // Mono would dispose the dialog and leave ShowDialog waiting, so the dialog is closed here instead.
             var setup = new frm_SetupInstall();
-            try
+            bool exited = false;
+            setup.FormClosing += (sender, e) =>
             {
-                setup.ShowDialog();
-            }
-            catch (ObjectDisposedException)
-            {
-                return; // Application.Exit() during the licence check's Load
-            }
-            if (setup.IsDisposed || string.IsNullOrEmpty(Module_Invoice.connStr))
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                    return;
+                exited = true;
+                e.Cancel = true;
+                setup.DialogResult = DialogResult.Abort;
+            };
+            setup.ShowDialog();
+            if (exited || string.IsNullOrEmpty(Module_Invoice.connStr))
                 return;
 
             Form main;

@@ -182,7 +182,7 @@ namespace GalmeVio
             try
             {
                 string SQLServer;
-                SQLServer = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";" + "Initial Catalog=licensedb;" + "User Id=licenseuser;" + "Password=YOUR_DB_PASSWORD;" + "Integrated Security=False;Connect Timeout=30000";
+                SQLServer = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";" + "Initial Catalog=licensedb;" + "User Id=licenseuser;" + "Password=YOUR_DB_PASSWORD;" + "Integrated Security=False;Connect Timeout=30";
                 sqlcon = new SqlConnection(SQLServer);
                 sqlcon.Open();
             }

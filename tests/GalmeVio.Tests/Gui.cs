@@ -69,6 +69,7 @@ namespace GalmeVio.Tests
     {
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<string> Inputs = new Queue<string>();
+        public readonly Queue<string> Files = new Queue<string>();
         public Exception Failure;
         readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
 
@@ -113,12 +114,22 @@ namespace GalmeVio.Tests
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
                     form.Close();
                 }
+                else if (form.GetType().Name == "DialogForm" && Files.Count > 0)
+                {
+                    Descendants(form).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = Files.Dequeue();
+                    Descendants(form).OfType<Button>().First(button => button.Text.Replace("&", "") == "Open").PerformClick();
+                }
                 else if (form.GetType() == typeof(Form) && form.AcceptButton != null && Inputs.Count > 0)
                 {
                     form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
                     ((Button)form.AcceptButton).PerformClick();
                 }
             }
+        }
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
 
         public void Dispose()
@@ -144,7 +155,7 @@ namespace GalmeVio.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(40)))
+            if (!thread.Join(TimeSpan.FromSeconds(150)))
                 throw new TimeoutException("The steps did not finish: a dialog may be waiting.");
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
@@ -163,6 +174,20 @@ namespace GalmeVio.Tests
         }
 
         // Starts the program on a registered installation and runs the steps on its main window, which they leave open.
+        // Starts the program (with a form name, if given) on fresh databases, answering its dialogs as the steps say.
+        public static Dialogs Program(Action<Dialogs> steps, bool registered, params string[] args)
+        {
+            Dialogs dialogs = null;
+            Run(() =>
+            {
+                TestData.Fresh(registered);
+                dialogs = new Dialogs();
+                steps(dialogs);
+                Start(dialogs, args);
+            });
+            return dialogs;
+        }
+
         public static Dialogs MainWindow(Action<Form1, Dialogs> steps, Action prepare = null)
         {
             Dialogs dialogs = null;

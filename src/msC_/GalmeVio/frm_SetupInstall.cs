@@ -1210,7 +1210,7 @@ namespace GalmeVio
             {
                 string constr;
 
-                constr = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";Initial Catalog=dbzircon;User Id=YOUR_LICENCE_DB_USER;Password=YOUR_LICENCE_DB_PASSWORD;Integrated Security=False;Connect Timeout=30000";
+                constr = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["LicenceServer"] + ";Initial Catalog=dbzircon;User Id=YOUR_LICENCE_DB_USER;Password=YOUR_LICENCE_DB_PASSWORD;Integrated Security=False;Connect Timeout=30";
                 sqlcon = new SqlConnection(constr);
                 sqlcon.Open();
             }
@@ -1336,6 +1336,8 @@ namespace GalmeVio
                 }
 
                 Global_SQL();
+                if (sqlcon.State != ConnectionState.Open)
+                    return;
 
                 sqlstr = "select * from tbl_licence where lic_no = @lic_no and lic_id=@lic_id";
                 da = new SqlDataAdapter(sqlstr, sqlcon);
