@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -20,6 +21,42 @@ namespace GalmeVio.Tests
             Assert.Equal(Enumerable.Range('A', 26).Select(c => ((char)c).ToString()), letters);
             Assert.Equal(new[] { "BANDAGE", "COUGH SYRUP", "PARACETAMOL" }, items.Select(item => item.Substring(0, 100).Trim()));
             Assert.Equal("P1", items[2].Substring(100, 20).Trim());
+        }
+    
+        // GalmeVio.exe as the README starts it, in a process of its own, beside this test's databases.
+        static Process Launch(string shell)
+        {
+            return Process.Start(new ProcessStartInfo("sh", "-c \"" + shell + "\"") { UseShellExecute = false, WorkingDirectory = TestData.Folder });
+        }
+
+        static bool Ends(Process program, int seconds)
+        {
+            bool ended = program.WaitForExit(seconds * 1000);
+            if (!ended)
+                program.Kill();
+            return ended && program.ExitCode == 0;
+        }
+
+        [Fact]
+        public void StartEndsWhenTheMachineIsNotTheRegisteredOne()
+        {
+            const string board = "mount -t tmpfs none /sys/class && mkdir -p /sys/class/dmi/id && echo BOARD-1 > /sys/class/dmi/id/board_serial";
+            TestData.Fresh(true);
+            TestData.Sql("interpara.dll", "update db_setup set db_setup_m = 'BOARD-2'");
+            Assert.True(Ends(Launch("unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 30));
+
+            TestData.Sql("interpara.dll", "update db_setup set db_setup_m = 'BOARD-1'");
+            Assert.False(Ends(Launch("unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 10));
+        }
+
+        [Fact]
+        public void CancelInTheRegistrationDialogEndsTheProgram()
+        {
+            TestData.Fresh(false);
+            Process program = Launch("exec mono GalmeVio.exe");
+            Process.Start("xdotool", "search --sync --name Registration sleep 1 windowfocus --sync key alt+c").WaitForExit(30000);
+            Assert.True(Ends(program, 20));
+            Assert.Equal("", TestData.Rows("interpara.dll", "select db_licence_no || db_licno_check || db_host from db_setup").Single()[0]);
         }
     }
 }
