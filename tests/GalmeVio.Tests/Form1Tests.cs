@@ -7,22 +7,6 @@ namespace GalmeVio.Tests
 {
     public class Form1Tests
     {
-        static void Pick(Form1 form1, string name)
-        {
-            form1.lst_item_master.SelectedIndex = form1.lst_item_master.FindString(name);
-            form1.lst_item_master.Raise("OnClick", System.EventArgs.Empty);
-        }
-
-        static void AddLine(Form1 form1, string customer, string name, string qty, string rate = null)
-        {
-            form1.txtid.Text = customer;
-            Pick(form1, name);
-            form1.txtqty.Text = qty;
-            if (rate != null)
-                form1.txt_irate.Text = rate;
-            form1.txt_irate.Press('\r');
-        }
-
         [Fact]
         public void ItemMasterAddsEditsAndRefusesEmptyFields()
         {
@@ -70,12 +54,12 @@ namespace GalmeVio.Tests
         {
             var dialogs = Gui.MainWindow((form1, d) =>
             {
-                Pick(form1, "PARACETAMOL");
+                form1.Pick("PARACETAMOL");
                 Assert.Equal(new[] { "P1", "PARACETAMOL", "STRIP", "12.5", "pyaraset", "L-P1", "01/01/2026", "31/12/2027" },
                     new[] { form1.txti_code.Text, form1.txti_name.Text, form1.txti_unit.Text, form1.txt_irate.Text, form1.txth_name.Text, form1.txt_lotno.Text, form1.txt_mfd_date.Text, form1.txt_expdate.Text });
                 Assert.False(form1.gp_lot.Visible);
 
-                Pick(form1, "COUGH SYRUP");
+                form1.Pick("COUGH SYRUP");
                 Assert.True(form1.gp_lot.Visible);
                 form1.dgv_lot.CurrentCell = form1.dgv_lot.Rows[1].Cells[2];
                 form1.dgv_lot.Raise("OnClick", System.EventArgs.Empty);
@@ -104,8 +88,8 @@ namespace GalmeVio.Tests
         {
             Gui.MainWindow((form1, d) =>
             {
-                AddLine(form1, "B", "BANDAGE", "3");
-                AddLine(form1, "A", "PARACETAMOL", "2");
+                form1.AddLine("B", "BANDAGE", "3");
+                form1.AddLine("A", "PARACETAMOL", "2");
                 Assert.Equal("", form1.txti_code.Text + form1.txtqty.Text + form1.txt_irate.Text + form1.txt_lotno.Text);
                 DataGridView lines = form1.dgv_item, customers = form1.dgv_cust;
                 Assert.Equal(new[] { "A", "P1", "PARACETAMOL", "STRIP", "2", "12.5", "25", "L-P1", "01/01/2026", "31/12/2027" },
@@ -143,14 +127,14 @@ namespace GalmeVio.Tests
         {
             Gui.MainWindow((form1, d) =>
             {
-                AddLine(form1, "A", "PARACETAMOL", "1", "15");
-                AddLine(form1, "A", "BANDAGE", "1");
+                form1.AddLine("A", "PARACETAMOL", "1", "15");
+                form1.AddLine("A", "BANDAGE", "1");
                 DataGridView lines = form1.dgv_item;
                 int bandage = lines.Cell(0, 1) == "B3" ? 0 : 1;
                 lines.CurrentCell = lines.Rows[bandage].Cells[5];
                 lines.Rows[bandage].Cells[5].Value = "16";
                 lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(5, bandage));
-                Pick(form1, "COUGH SYRUP");
+                form1.Pick("COUGH SYRUP");
                 form1.txt_irate.Text = "60";
                 form1.btn_update1.PerformClick();
             });
@@ -194,8 +178,8 @@ namespace GalmeVio.Tests
         {
             Gui.MainWindow((form1, d) =>
             {
-                AddLine(form1, "A", "PARACETAMOL", "1");
-                Pick(form1, "BANDAGE");
+                form1.AddLine("A", "PARACETAMOL", "1");
+                form1.Pick("BANDAGE");
                 form1.chkinput.Checked = true;
                 Assert.Equal(new[] { "patti", "khansi", "pyaraset" }, form1.lst_item_master.Items.Cast<string>().Select(item => item.Substring(0, 100).Trim()));
                 Assert.Equal("P1", form1.lst_item_master.Items.Cast<string>().Last().Substring(100, 20).Trim());
@@ -215,7 +199,7 @@ namespace GalmeVio.Tests
             Gui.MainWindow((form1, d) =>
             {
                 main = form1;
-                AddLine(form1, "A", "PARACETAMOL", "1");
+                form1.AddLine("A", "PARACETAMOL", "1");
                 form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F1));
                 Assert.True(form1.dgv_cust.Focused);
                 Assert.True(form1.dgv_cust.Rows[0].Cells[0].Selected);

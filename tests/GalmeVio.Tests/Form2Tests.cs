@@ -8,20 +8,6 @@ namespace GalmeVio.Tests
 {
     public class Form2Tests
     {
-        static void Pick(Form1 form1, string name)
-        {
-            form1.lst_item_master.SelectedIndex = form1.lst_item_master.FindString(name);
-            form1.lst_item_master.Raise("OnClick", EventArgs.Empty);
-        }
-
-        static void AddLine(Form1 form1, string customer, string name, string qty)
-        {
-            form1.txtid.Text = customer;
-            Pick(form1, name);
-            form1.txtqty.Text = qty;
-            form1.txt_irate.Press('\r');
-        }
-
         static string Newest(string pattern)
         {
             return File.ReadAllText(Directory.GetFiles(Gui.Reports, pattern).OrderBy(File.GetLastWriteTimeUtc).Last());
@@ -37,9 +23,9 @@ namespace GalmeVio.Tests
             var dialogs = Gui.MainWindow((form1, d) =>
             {
                 form1.dgv_cust.Rows[1].Cells[1].Value = "ramesh kumar";
-                AddLine(form1, "A", "BANDAGE", "3");
-                AddLine(form1, "B", "PARACETAMOL", "2");
-                AddLine(form1, "B", "COUGH SYRUP", "1");
+                form1.AddLine("A", "BANDAGE", "3");
+                form1.AddLine("B", "PARACETAMOL", "2");
+                form1.AddLine("B", "COUGH SYRUP", "1");
                 d.Inputs.Enqueue("");
                 form1.btnprintws.PerformClick();
                 d.Inputs.Enqueue("ab");
@@ -188,7 +174,7 @@ namespace GalmeVio.Tests
                 });
                 form1.btn_item_rpt.PerformClick();
 
-                AddLine(form1, "C", "PARACETAMOL", "4");
+                form1.AddLine("C", "PARACETAMOL", "4");
                 form1.str_id = "C";
                 My.MyProject.Forms.Form2.create_report();
                 memo = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));

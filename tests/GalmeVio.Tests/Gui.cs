@@ -239,6 +239,24 @@ namespace GalmeVio.Tests
             control.Raise("OnKeyPress", new KeyPressEventArgs(key));
         }
 
+        // An item picked in the main window's item list by a click.
+        public static void Pick(this Form1 form1, string name)
+        {
+            form1.lst_item_master.SelectedIndex = form1.lst_item_master.FindString(name);
+            form1.lst_item_master.Raise("OnClick", EventArgs.Empty);
+        }
+
+        // A memo line entered as a person does: customer, item, quantity, rate, Enter in the rate box.
+        public static void AddLine(this Form1 form1, string customer, string name, string qty, string rate = null)
+        {
+            form1.txtid.Text = customer;
+            form1.Pick(name);
+            form1.txtqty.Text = qty;
+            if (rate != null)
+                form1.txt_irate.Text = rate;
+            form1.txt_irate.Press('\r');
+        }
+
         public static string Cell(this DataGridView grid, int row, int column)
         {
             return Convert.ToString(grid.Rows[row].Cells[column].Value);

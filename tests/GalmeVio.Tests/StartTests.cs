@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -43,19 +44,20 @@ namespace GalmeVio.Tests
             const string board = "mount -t tmpfs none /sys/class && mkdir -p /sys/class/dmi/id && echo BOARD-1 > /sys/class/dmi/id/board_serial";
             TestData.Fresh(true);
             TestData.Sql("interpara.dll", "update db_setup set db_setup_m = 'BOARD-2'");
-            Assert.True(Ends(Launch("unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 30));
+            Assert.True(Ends(Launch("exec unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 30));
 
             TestData.Sql("interpara.dll", "update db_setup set db_setup_m = 'BOARD-1'");
-            Assert.False(Ends(Launch("unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 10));
+            Assert.False(Ends(Launch("exec unshare -m sh -c '" + board + " && exec mono GalmeVio.exe'"), 10));
         }
 
         [Fact]
         public void CancelInTheRegistrationDialogEndsTheProgram()
         {
             TestData.Fresh(false);
-            Process program = Launch("exec mono GalmeVio.exe");
-            Process.Start("xdotool", "search --sync --name Registration sleep 1 windowfocus --sync key alt+c").WaitForExit(30000);
-            Assert.True(Ends(program, 20));
+            // On a display of its own, where the dialog is the only window: Alt+C is the Cancel button's key.
+            File.WriteAllText(Path.Combine(TestData.Folder, "cancel.sh"), "mono GalmeVio.exe & xdotool search --sync --onlyvisible --name Registration\n" +
+                "for press in 1 2 3 4 5 6 7 8 9 10; do kill -0 $! 2>/dev/null && xdotool key alt+c && sleep 1; done\nwait $!\n");
+            Assert.True(Ends(Launch("exec xvfb-run -a sh cancel.sh"), 60));
             Assert.Equal("", TestData.Rows("interpara.dll", "select db_licence_no || db_licno_check || db_host from db_setup").Single()[0]);
         }
     }
