@@ -78,12 +78,6 @@ namespace Microsoft.VisualBasic
         public static char Chr(int CharCode) { return Convert.ToChar(CharCode); }
         public static int AscW(char String) { return String; }
 
-        public static int AscW(string String)
-        {
-            if (string.IsNullOrEmpty(String)) throw new ArgumentException("Argument 'String' cannot be null or empty.");
-            return String[0];
-        }
-
         public static string Format(object Expression, string Style = "")
         {
             if (Expression == null) return "";

@@ -67,8 +67,7 @@ namespace GalmeVio.Tests
                 {
                     Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), form2.txt_from_date.Text);
                     Assert.False(form2.GroupBox1.Visible);
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_Prepare.PerformClick();
                     invoice = Newest("Invoice_Report_html*.htm");
                     form2.btn_te.PerformClick();
@@ -77,8 +76,7 @@ namespace GalmeVio.Tests
                 form1.btn_invoice_rpt.PerformClick();
                 d.On<Form2>(form2 =>
                 {
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_Prepare.PerformClick();
                     party = Newest("Party_Report_html*.htm");
                     form2.btn_exits.PerformClick();
@@ -87,13 +85,11 @@ namespace GalmeVio.Tests
                 d.On<Form2>(form2 =>
                 {
                     Assert.True(form2.GroupBox1.Visible);
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_Prepare.PerformClick();
                     detail = Newest("Invoice_Report_html*.htm");
                     form2.rdb_summary.Checked = true;
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_Prepare.PerformClick();
                     summary = Newest("Invoice_Report_html*.htm");
                     form2.btn_exits.PerformClick();
@@ -149,8 +145,7 @@ namespace GalmeVio.Tests
             {
                 d.On<Form2>(form2 =>
                 {
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_print.Raise("OnClick", EventArgs.Empty);
                     party = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
                     form2.btn_exits.PerformClick();
@@ -158,16 +153,14 @@ namespace GalmeVio.Tests
                 form1.btn_party_rpt.PerformClick();
                 d.On<Form2>(form2 =>
                 {
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_view.Raise("OnClick", EventArgs.Empty);
                     invoice = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
                 });
                 form1.btn_invoice_rpt.PerformClick();
                 d.On<Form2>(form2 =>
                 {
-                    form2.txt_from_date.Text = "01/12/2026";
-                    form2.txt_to_date.Text = "10/12/2026";
+                    InRange(form2);
                     form2.btn_print.Raise("OnClick", EventArgs.Empty);
                     items = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
                     form2.btn_exits.PerformClick();
@@ -184,6 +177,13 @@ namespace GalmeVio.Tests
             Assert.Equal(new[] { "Invoice No\tInvoice Date\tParty Name\tInvoice Amount", "1\t01/12/2026\tRAMESH\t25", "2\t05/12/2026\t\t42.5", "Total\t\t\t67.5" }, Lines(invoice).Skip(1));
             Assert.Equal(new[] { "B3\tBANDAGE\t\t3\tPCS\t30\t10", "P1\tPARACETAMOL\tL-P1\t3\tSTRIP\t37.5\t12.5", "Total\t\t\t6\t\t67.5" }, Lines(items).Skip(2));
             Assert.Equal(new[] { "Item Name\tLot No.\tExp.dt\tQty.\tAmount", "PARACETAMOL\tL-P1\t12/2027\t4  STRIP\t50", "Total Amount\t\t\t\t50" }, Lines(memo));
+        }
+
+        // The dates of the sales that the tests prepare: 01/12/2026 to 10/12/2026.
+        static void InRange(Form2 form2)
+        {
+            form2.txt_from_date.Text = "01/12/2026";
+            form2.txt_to_date.Text = "10/12/2026";
         }
 
         static string[] Lines(string text)
