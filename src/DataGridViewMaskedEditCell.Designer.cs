@@ -37,11 +37,16 @@ namespace GalmeVio
             //// OUTPUT Return Value:
             ////   none
             //// =============================================================================
-            base.InitializeEditingControl(rowIndex, RuntimeHelpers.GetObjectValue(initialFormattedValue), dataGridViewCellStyle);
+            // no base call: on Mono DataGridViewTextBoxCell's puts its own text box in the grid in place of ours
             // get the owning column
             pColumn = (DataGridViewMaskedEditColumn)this.OwningColumn;
             // cast the base class editing control to our derived EditingControl class type:
             MaskedEditEditingControl custom_editing_control = (MaskedEditEditingControl)this.DataGridView.EditingControl;
+            // and now do it for the custom_editing_control own properties (before its text: Mono's Mask setter clears it)
+            custom_editing_control.ValidatingType = pColumn.ValidatingType;
+            custom_editing_control.Mask = pColumn.Mask;
+            custom_editing_control.PromptChar = pColumn.PromptChar;
+
             // now set the editing controls content to that of the cell BEFORE the editing
             // control is shown:
             if (!IsNothing(RuntimeHelpers.GetObjectValue(this.Value)))
@@ -50,11 +55,6 @@ namespace GalmeVio
             {
                 custom_editing_control.Text = "";
             }
-
-            // and now do it for the custom_editing_control own properties
-            custom_editing_control.ValidatingType = pColumn.ValidatingType;
-            custom_editing_control.Mask = pColumn.Mask;
-            custom_editing_control.PromptChar = pColumn.PromptChar;
         }
 
         // =============================================================================

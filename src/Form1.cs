@@ -88,7 +88,8 @@ namespace GalmeVio
 								if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[s].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_cust.Rows[d].Cells[0].Value)), false))
 								{
 									
-									itemrate = itemrate + 1;
+									if (Conversion.Val(dgv_item.Rows[s].Cells[4].Value) != 0)
+										itemrate = itemrate + 1;
 									sum = sum + Conversion.Val(dgv_item.Rows[s].Cells[6].Value);
 									
 									
@@ -98,6 +99,8 @@ namespace GalmeVio
 									
 									
 									dgv_cust.Rows[d].Cells[3].Value = itemrate;
+									if (Operators.ConditionalCompareObjectEqual(dgv_cust.Rows[d].Cells[3].Value, 0, false))
+										dgv_cust.Rows[d].Cells[3].Value = "";
 									
 								}
 							}
@@ -124,7 +127,9 @@ namespace GalmeVio
 					dgv_item.CurrentRow.Cells[7].Value = Strings.UCase(Conversions.ToString(dgv_item.CurrentRow.Cells[0].Value));
 				}
 				if (Conversion.Val(dgv_item.CurrentRow.Cells[4].Value) == 0) {
-					dgv_item.Rows.Remove(dgv_item.CurrentRow);
+					// removed once the grid has ended the edit and handled the key that ended it
+					System.Windows.Forms.DataGridViewRow zero = dgv_item.CurrentRow;
+					BeginInvoke(new System.Windows.Forms.MethodInvoker(() => dgv_item.Rows.Remove(zero)));
 				}
 				
 				if (e.ColumnIndex == 5) {

@@ -97,28 +97,29 @@ namespace GalmeVio.Tests
                 Assert.Equal("B", lines.Cell(1, 0));
                 Assert.Equal(new[] { "25", "1", "30", "1" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
 
-                lines.CurrentCell = lines.Rows[0].Cells[4];
-                lines.Rows[0].Cells[4].Value = "3";
-                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(4, 0));
+                lines.Edit(0, 4, "3");
                 Assert.Equal("38", lines.Cell(0, 6));
                 Assert.Equal("38", customers.Cell(0, 2));
 
-                lines.CurrentCell = lines.Rows[0].Cells[5];
-                lines.Rows[0].Cells[5].Value = "10";
-                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(5, 0));
+                lines.Edit(0, 5, "10", Keys.Tab);
                 Assert.Equal("Y", lines.Cell(0, 10));
                 Assert.Equal("30", customers.Cell(0, 2));
 
-                lines.CurrentCell = lines.Rows[0].Cells[0];
-                lines.Rows[0].Cells[0].Value = "b";
-                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(0, 0));
+                lines.CurrentCell = lines.Rows[0].Cells[13];
+                lines.BeginEdit(true);
+                Assert.Equal("31/12/2027", lines.EditingControl.Text);
+                lines.Edit(0, 13, "15082029");
+                Assert.Equal("15/08/2029", lines.Cell(0, 13));
+
+                lines.Edit(0, 0, "b");
                 Assert.Equal("B", lines.Cell(0, 0));
                 Assert.Equal(new[] { "", "", "60", "2" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
 
-                lines.CurrentCell = lines.Rows[1].Cells[4];
-                lines.Rows[1].Cells[4].Value = "0";
-                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(4, 1));
+                lines.Edit(0, 4, "0");
+                Assert.Equal(new[] { "B3", "30", "1" }, new[] { lines.Cell(0, 1), customers.Cell(1, 2), customers.Cell(1, 3) });
                 Assert.Equal(1, lines.Rows.Count);
+                lines.Edit(0, 4, "0", Keys.Tab);
+                Assert.Equal(new[] { "0", "", "" }, new[] { lines.Rows.Count.ToString(), customers.Cell(1, 2), customers.Cell(1, 3) });
             });
         }
     
@@ -131,9 +132,7 @@ namespace GalmeVio.Tests
                 form1.AddLine("A", "BANDAGE", "1");
                 DataGridView lines = form1.dgv_item;
                 int bandage = lines.Cell(0, 1) == "B3" ? 0 : 1;
-                lines.CurrentCell = lines.Rows[bandage].Cells[5];
-                lines.Rows[bandage].Cells[5].Value = "16";
-                lines.Raise("OnCellEndEdit", new DataGridViewCellEventArgs(5, bandage));
+                lines.Edit(bandage, 5, "16");
                 form1.Pick("COUGH SYRUP");
                 form1.txt_irate.Text = "60";
                 form1.btn_update1.PerformClick();
@@ -199,6 +198,9 @@ namespace GalmeVio.Tests
             Gui.MainWindow((form1, d) =>
             {
                 main = form1;
+                form1.txtid.Select();
+                form1.txtid.Key(Keys.Tab);   // what Enter in Cust sends
+                Assert.True(form1.txti_code.Focused);
                 form1.AddLine("A", "PARACETAMOL", "1");
                 form1.Raise("OnKeyDown", new KeyEventArgs(Keys.F1));
                 Assert.True(form1.dgv_cust.Focused);

@@ -257,6 +257,23 @@ namespace GalmeVio.Tests
             form1.txt_irate.Press('\r');
         }
 
+        // A cell edited as a person does: the grid's own editor opened on it, the text typed there, the edit ended by a key.
+        public static void Edit(this DataGridView grid, int row, int column, string text, Keys key = Keys.Enter)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EditingControl.Key(key);
+        }
+
+        // A key pressed in a control, handed on as the message loop does (a dialog key reaches the control's parents).
+        public static void Key(this Control control, Keys key)
+        {
+            Message press = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            control.PreProcessMessage(ref press);
+            Application.DoEvents();
+        }
+
         public static string Cell(this DataGridView grid, int row, int column)
         {
             return Convert.ToString(grid.Rows[row].Cells[column].Value);

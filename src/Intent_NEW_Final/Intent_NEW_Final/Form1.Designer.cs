@@ -275,7 +275,7 @@ namespace GalmeVio
 			this.dgv_item.Size = new System.Drawing.Size(700, 320);
 			this.dgv_item.TabIndex = 2;
 
-			SetEntry(this.Label7, "Cust", this.txtid, 10, 30, 40);
+			SetEntry(this.Label7, "Cust", this.txtid, 10, 10, 40);
 			SetEntry(this.lblcode, "Item Code", this.txti_code, 56, 11, 80);
 			SetEntry(this.Label8, "Item Name", this.txti_name, 142, 12, 200);
 			SetEntry(this.Label9, "Unit", this.txti_unit, 348, 13, 50);
