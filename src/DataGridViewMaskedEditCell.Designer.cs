@@ -88,7 +88,7 @@ namespace GalmeVio
         {
             get
             {
-                return pColumn.ValidatingType;
+                return ((DataGridViewMaskedEditColumn)this.OwningColumn).ValidatingType;
             }
         }
 

@@ -27,7 +27,7 @@ namespace GalmeVio
 				lst_item_master.Items.Clear();
 				
 				for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-					atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"])))) + "";
+					atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + "";
 					lst_item_master.Items.Add(atr);
 				}
 				
@@ -63,7 +63,7 @@ namespace GalmeVio
 		{
 			try {
 				int s = 0;
-				int amount = 0;
+				double amount = 0;
 				int d = 0;
 				
 				int row = dgv_item.CurrentRow.Index;
@@ -75,7 +75,7 @@ namespace GalmeVio
 				dgv_item.CurrentRow.Cells[8].Value = Conversion.Val(dgv_item.CurrentRow.Cells[4].Value) * Conversion.Val(dgv_item.CurrentRow.Cells[5].Value);
 				while (true) {
 					if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.CurrentRow.Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_item.CurrentRow.Cells[7].Value)), false)) {
-						amount = Convert.ToInt32(Math.Round((double)(amount + Conversion.Val(dgv_item.CurrentRow.Cells[8].Value))));
+						amount = Math.Round(amount + Conversion.Val(dgv_item.CurrentRow.Cells[8].Value), 2);
 						dgv_item.CurrentRow.Cells[6].Value = amount;
 						
 						double sum = 0.0;
@@ -194,7 +194,7 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					
 					for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-						atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"])))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"])))) + "";
+						atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + "";
 						lst_item_master.Items.Add(atr);
 					}
 					
@@ -223,7 +223,7 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					lst_item_master.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Regular);
 					for (j = 0; j <= dsa.Tables[0].Rows.Count - 1; j++) {
-						atr = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"])))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"])))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"])))) + "";
+						atr = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")))) + "";
 						lst_item_master.Items.Add(atr);
 						
 					}

@@ -47,5 +47,26 @@ namespace GalmeVio
                 return date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             return "";
         }
+
+        // A password as user_pwd stores it: "salt:hash", both base64, the hash PBKDF2 (SHA-256) of the password and a random salt
+        public static string Password_Hash(string password, byte[] salt = null)
+        {
+            if (salt == null)
+            {
+                salt = new byte[16];
+                using (var random = System.Security.Cryptography.RandomNumberGenerator.Create())
+                    random.GetBytes(salt);
+            }
+            using (var pbkdf2 = new System.Security.Cryptography.Rfc2898DeriveBytes(password, salt, 10000, System.Security.Cryptography.HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+        }
+
+        // True when the typed password is the one whose Password_Hash is stored
+        public static bool Password_Matches(string password, string stored)
+        {
+            int colon = stored.IndexOf(':');
+            try { return colon > 0 && Password_Hash(password, Convert.FromBase64String(stored.Substring(0, colon))) == stored; }
+            catch (FormatException) { return false; }
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft Excel's interop (Excel itself is not rebuilt): the members Form2 uses. It keeps the
 // cell values written to a sheet, and when the workbook is shown or printed it writes the active sheet's values,
 // a tab between cells and a line per row, to the file the workbook was opened from. Formatting is accepted and dropped.
+// As Excel does, an open workbook holds its file until it is closed or Excel quits: others may read it, not write it.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -27,6 +28,12 @@ namespace Excel
                 if (value && Workbooks.Active != null)
                     ((Worksheet)Workbooks.Active.ActiveSheet).Save();
             }
+        }
+
+        public void Quit()
+        {
+            if (Workbooks.Active != null)
+                Workbooks.Active.Close(false, null, null);
         }
     }
 
@@ -57,13 +64,19 @@ namespace Excel
     public class Workbook
     {
         internal readonly string FileName;
+        internal FileStream Held;
 
         internal Workbook(string fileName)
         {
             FileName = fileName;
+            Hold();
             Worksheets = new Sheets(this);
             ActiveSheet = Worksheets[1];
         }
+
+        internal void Hold() { Held = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.Read); }
+
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook) { Held.Dispose(); }
 
         public Sheets Worksheets { get; }
         public object ActiveSheet { get; internal set; }
@@ -113,7 +126,9 @@ namespace Excel
                 text.AppendLine(string.Join("\t", cells));
                 lastRow = row.Key;
             }
+            Book.Held.Dispose();
             File.WriteAllText(Book.FileName, text.ToString());
+            Book.Hold();
         }
     }
 

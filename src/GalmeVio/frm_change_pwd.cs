@@ -61,14 +61,14 @@ namespace GalmeVio
                 da.Fill(ds);
                 for (int i = 0, loopTo = checked(ds.Tables[0].Rows.Count - 1); i <= loopTo; i++)
                 {
-                    if (Operators.CompareString(txt_username.Text, Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["user_name1"])), false) == 0 & Operators.CompareString(txt_oldpwd.Text, Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["user_pwd"])), false) == 0)
+                    if (Operators.CompareString(txt_username.Text, Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["user_name1"])), false) == 0 & Module_Invoice.Password_Matches(txt_oldpwd.Text, Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["user_pwd"]))))
                     {
                         int id = Conversions.ToInteger(ds.Tables[0].Rows[i]["user_id"]);
                         string Query = "update user_pwd set user_pwd = ? where user_id = ?";
                         if (Module_Invoice.con.State == ConnectionState.Closed)
                             Module_Invoice.con.Open();
                         var cmd_sales = new OleDbCommand(Query, Module_Invoice.con);
-                        cmd_sales.Parameters.AddWithValue("?", Strings.Trim(txt_newpwd.Text));
+                        cmd_sales.Parameters.AddWithValue("?", Module_Invoice.Password_Hash(Strings.Trim(txt_newpwd.Text)));
                         cmd_sales.Parameters.AddWithValue("?", id);
                         int j = cmd_sales.ExecuteNonQuery();
                         if (j > 0)
@@ -90,6 +90,7 @@ namespace GalmeVio
             {
                 ProjectData.SetProjectError(ex);
                 var ex1 = ex;
+                System.Windows.Forms.MessageBox.Show(ex1.Message);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -155,6 +156,8 @@ namespace GalmeVio
         {
             try
             {
+                if (Operators.CompareString(txt_username.Text, "", false) == 0)
+                    return;
                 string ss = "select user_id,user_name1,user_pwd from user_pwd where user_name1 = ?";
                 var ds = new DataSet();
                 var da = new OleDbDataAdapter(ss, Module_Invoice.con);

@@ -233,7 +233,7 @@ namespace GalmeVio
             int i;
             int item_row;
             int item_count = 0;
-            int flt_t_amount = 0;
+            double flt_t_amount = 0;
             double cust_amount = 0;
 
             if (e.KeyChar == '\r')
@@ -273,7 +273,7 @@ namespace GalmeVio
                 {
                     if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[row_count_detail].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_item.Rows[row_count_detail].Cells[7].Value)), false))
                     {
-                        flt_t_amount = checked((int)Math.Round(flt_t_amount + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[8].Value))));
+                        flt_t_amount = Math.Round(flt_t_amount + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[8].Value)), 2);
                         dgv_item.Rows[row_count_detail].Cells[6].Value = flt_t_amount;
                         if (Operators.ConditionalCompareObjectEqual(dgv_item.Rows[row_count_detail].Cells[6].Value, 0, false))
                             dgv_item.Rows[row_count_detail].Cells[6].Value = "";

@@ -21,7 +21,7 @@ namespace GalmeVio
 			{
 				dgv_item.Rows.Add();
 				int rw1 = default, rw2 = default, i = default;
-				int tot1 = 0;
+				double tot1 = 0;
 				double cst = 0.0;
 				string cst_no;
 				rw1 = dgv_item.Rows.Count;
@@ -44,7 +44,7 @@ namespace GalmeVio
 				{
 					if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[rw2].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_item.Rows[rw2].Cells[7].Value)), false))
 					{
-						tot1 = Conversions.ToInteger(Math.Round(tot1 + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[8].Value))));
+						tot1 = Math.Round(tot1 + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[8].Value)), 2);
 						dgv_item.Rows[rw2].Cells[6].Value = tot1;
 						if (Operators.ConditionalCompareObjectEqual(dgv_item.Rows[rw2].Cells[6].Value, 0, false))
 							dgv_item.Rows[rw2].Cells[6].Value = "";
@@ -132,6 +132,8 @@ namespace GalmeVio
 		}
 		private void dgv_lot_Click(object sender, EventArgs e)
 		{
+			if (dgv_lot.CurrentRow == null)
+				return;
 			txt_lotno.Text = Conversions.ToString(dgv_lot.CurrentRow.Cells[2].Value);
 			txt_mfd_date.Text = Conversions.ToString(dgv_lot.CurrentRow.Cells[3].Value);
 			txt_expdate.Text = Conversions.ToString(dgv_lot.CurrentRow.Cells[4].Value);

@@ -153,7 +153,7 @@ namespace GalmeVio
 			}, null, null, null, true);
 				}
 				else {
-					Interaction.Shell("command.com /c  type c:\\reports\\invoice.txt>PRN ", AppWinStyle.MinimizedFocus, false, -1);
+					Interaction.Shell("cmd /c  type c:\\reports\\invoice.txt>PRN ", AppWinStyle.MinimizedFocus, false, -1);
 				}
 
 				//*********** delete dg_item row if it is empty
@@ -301,7 +301,7 @@ namespace GalmeVio
 			e.Handled = true;
 			if (e.KeyChar == '\b')    //Back Space
 				e.Handled = false;
-			if (e.KeyChar >= '-' & e.KeyChar <= '9')    //point //numbers
+			if (e.KeyChar == '.' | e.KeyChar >= '0' & e.KeyChar <= '9')    //point //numbers
 				e.Handled = false;
 			if (e.KeyChar == ' ')    //space
 				e.Handled = false;

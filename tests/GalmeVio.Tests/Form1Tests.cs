@@ -89,17 +89,17 @@ namespace GalmeVio.Tests
             Gui.MainWindow((form1, d) =>
             {
                 form1.AddLine("B", "BANDAGE", "3");
-                form1.AddLine("A", "PARACETAMOL", "2");
+                form1.AddLine("A", "PARACETAMOL", "1");
                 Assert.Equal("", form1.txti_code.Text + form1.txtqty.Text + form1.txt_irate.Text + form1.txt_lotno.Text);
                 DataGridView lines = form1.dgv_item, customers = form1.dgv_cust;
-                Assert.Equal(new[] { "A", "P1", "PARACETAMOL", "STRIP", "2", "12.5", "25", "L-P1", "01/01/2026", "31/12/2027" },
+                Assert.Equal(new[] { "A", "P1", "PARACETAMOL", "STRIP", "1", "12.5", "12.5", "L-P1", "01/01/2026", "31/12/2027" },
                     new[] { 0, 1, 2, 3, 4, 5, 6, 11, 12, 13 }.Select(column => lines.Cell(0, column)));
                 Assert.Equal("B", lines.Cell(1, 0));
-                Assert.Equal(new[] { "25", "1", "30", "1" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
+                Assert.Equal(new[] { "12.5", "1", "30", "1" }, new[] { customers.Cell(0, 2), customers.Cell(0, 3), customers.Cell(1, 2), customers.Cell(1, 3) });
 
                 lines.Edit(0, 4, "3");
-                Assert.Equal("38", lines.Cell(0, 6));
-                Assert.Equal("38", customers.Cell(0, 2));
+                Assert.Equal("37.5", lines.Cell(0, 6));
+                Assert.Equal("37.5", customers.Cell(0, 2));
 
                 lines.Edit(0, 5, "10", Keys.Tab);
                 Assert.Equal("Y", lines.Cell(0, 10));
@@ -120,6 +120,12 @@ namespace GalmeVio.Tests
                 Assert.Equal(1, lines.Rows.Count);
                 lines.Edit(0, 4, "0", Keys.Tab);
                 Assert.Equal(new[] { "0", "", "" }, new[] { lines.Rows.Count.ToString(), customers.Cell(1, 2), customers.Cell(1, 3) });
+
+                form1.txtid.Text = "C";
+                form1.Pick("PARACETAMOL");
+                form1.txtqty.Text = "1";
+                form1.txt_irate.Raise("OnValidated", System.EventArgs.Empty);
+                Assert.Equal(new[] { "12.5", "12.5" }, new[] { lines.Cell(0, 6), customers.Cell(2, 2) });
             });
         }
     

@@ -143,6 +143,12 @@ namespace GalmeVio.Tests
             string party = null, invoice = null, items = null, memo = null;
             Gui.MainWindow((form1, d) =>
             {
+                form1.AddLine("C", "PARACETAMOL", "4");
+                form1.str_id = "C";
+                My.MyProject.Forms.Form2.create_report();
+                memo = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
+                Assert.Equal(0, form1.dgv_item.Rows.Count);
+
                 d.On<Form2>(form2 =>
                 {
                     InRange(form2);
@@ -154,24 +160,19 @@ namespace GalmeVio.Tests
                 d.On<Form2>(form2 =>
                 {
                     InRange(form2);
-                    form2.btn_view.Raise("OnClick", EventArgs.Empty);
-                    invoice = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
-                });
-                form1.btn_invoice_rpt.PerformClick();
-                d.On<Form2>(form2 =>
-                {
-                    InRange(form2);
                     form2.btn_print.Raise("OnClick", EventArgs.Empty);
                     items = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
                     form2.btn_exits.PerformClick();
                 });
                 form1.btn_item_rpt.PerformClick();
-
-                form1.AddLine("C", "PARACETAMOL", "4");
-                form1.str_id = "C";
-                My.MyProject.Forms.Form2.create_report();
-                memo = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
-                Assert.Equal(0, form1.dgv_item.Rows.Count);
+                d.On<Form2>(form2 =>
+                {
+                    InRange(form2);
+                    form2.btn_print.Raise("OnClick", EventArgs.Empty);
+                    form2.btn_view.Raise("OnClick", EventArgs.Empty);
+                    invoice = File.ReadAllText(Path.Combine(Gui.Reports, "Details.xls"));
+                });
+                form1.btn_invoice_rpt.PerformClick();
             }, () => TestData.Sql("zircon_db.mdb", Sales));
             Assert.Equal(new[] { "From Date :01/12/2026 To Date :10/12/2026", "Party Name\tAmount", "Cash A/c\t42.5", "RAMESH\t25", "Total\t67.5" }, Lines(party));
             Assert.Equal(new[] { "Invoice No\tInvoice Date\tParty Name\tInvoice Amount", "1\t01/12/2026\tRAMESH\t25", "2\t05/12/2026\t\t42.5", "Total\t\t\t67.5" }, Lines(invoice).Skip(1));

@@ -18,10 +18,10 @@ namespace GalmeVio.Tests
                 items = form1.lst_item_master.Items.Cast<string>().ToArray();
                 Assert.Same(My.MyProject.Forms.Form1, form1);
                 Assert.Equal("A", form1.txtid.Text);
-            });
+            }, () => TestData.Sql("zircon_db.mdb", "insert into item_m (item_code, item_name, item_hname, unit, item_mrp) values ('G4', 'GAUZE', null, 'PCS', null)"));
             Assert.Equal(Enumerable.Range('A', 26).Select(c => ((char)c).ToString()), letters);
-            Assert.Equal(new[] { "BANDAGE", "COUGH SYRUP", "PARACETAMOL" }, items.Select(item => item.Substring(0, 100).Trim()));
-            Assert.Equal("P1", items[2].Substring(100, 20).Trim());
+            Assert.Equal(new[] { "BANDAGE", "COUGH SYRUP", "GAUZE", "PARACETAMOL" }, items.Select(item => item.Substring(0, 100).Trim()));
+            Assert.Equal("P1", items[3].Substring(100, 20).Trim());
         }
     
         // GalmeVio.exe as the README starts it, in a process of its own, beside this test's databases.

@@ -22,6 +22,9 @@ namespace GalmeVio.Tests
                 form.cbo_WorkAs.Focus();
                 form.cbo_WorkAs.SelectedIndex = 0;
                 Type(form.txt_pwd, "secret");
+                Type(form.txt_retype, "secrat");
+                form.btn_ok.Focus();
+                form.btn_ok.PerformClick();
                 Type(form.txt_retype, "secret");
                 form.btn_ok.Focus();
                 form.btn_ok.PerformClick();
@@ -47,8 +50,12 @@ namespace GalmeVio.Tests
             Assert.Equal("Please Enter Following Data", dialogs.Messages[0].Trim().Split('\n')[0].Trim());
             Assert.Contains("1. User Name", dialogs.Messages[0]);
             Assert.Contains("4. Retype Password", dialogs.Messages[0]);
-            Assert.Equal(new[] { "User Created/Updated", "This User Already Exits", "User Created/Updated" }, dialogs.Messages.Skip(1));
-            Assert.Equal(new[] { "1 Manager RAVI better -1 y" }, TestData.Rows("zircon_db.mdb", Users).Select(row => string.Join(" ", row)));
+            Assert.Contains("1. Retype Password", dialogs.Messages[1]);
+            Assert.Equal(new[] { "User Created/Updated", "This User Already Exits", "User Created/Updated" }, dialogs.Messages.Skip(2));
+            object[] user = TestData.Rows("zircon_db.mdb", Users).Single();
+            Assert.Equal("1 Manager RAVI -1 y", string.Join(" ", user.Where((field, i) => i != 3)));
+            Assert.DoesNotContain("better", (string)user[3]);
+            Assert.True(Module_Invoice.Password_Matches("better", (string)user[3]));
             Assert.True(closed);
         }
 
@@ -57,7 +64,7 @@ namespace GalmeVio.Tests
         {
             var dialogs = Gui.Program(d =>
             {
-                TestData.Sql("zircon_db.mdb", "insert into user_pwd (user_name, user_name1, user_pwd, user_status, user_Account) values ('Staff', 'RAVI', 'secret', -1, 'y')");
+                TestData.Sql("zircon_db.mdb", "insert into user_pwd (user_name, user_name1, user_pwd, user_status, user_Account) values ('Staff', 'RAVI', '" + Module_Invoice.Password_Hash("secret") + "', -1, 'y')");
                 d.On<frm_change_pwd>(form =>
                 {
                     Type(form.txt_username, "nobody");
@@ -79,7 +86,9 @@ namespace GalmeVio.Tests
                 });
             }, true, "frm_change_pwd");
             Assert.Equal(new[] { "Invalid User Name Please Re-enter User Name ", "Please Enter Old Password", "Please ReEnter Password", "Invalid User Name or Password", "Password Changed" }, dialogs.Messages);
-            Assert.Equal("new1", TestData.Rows("zircon_db.mdb", Users).Single()[3]);
+            string stored = (string)TestData.Rows("zircon_db.mdb", Users).Single()[3];
+            Assert.DoesNotContain("new1", stored);
+            Assert.True(Module_Invoice.Password_Matches("new1", stored));
         }
 
         static void Type(TextBox box, string text)

@@ -648,12 +648,12 @@ namespace GalmeVio
             {
                 sql = "";
                 sql = "insert into user_pwd(user_name,user_name1,user_pwd,user_status,user_Account) values (?, ?, ?,-1,'y')";
-                values = new object[] { cbo_WorkAs.Text, Strings.UCase(Strings.Trim(txt_username.Text)), Strings.Trim(txt_pwd.Text) };
+                values = new object[] { cbo_WorkAs.Text, Strings.UCase(Strings.Trim(txt_username.Text)), Module_Invoice.Password_Hash(Strings.Trim(txt_pwd.Text)) };
             }
             else
             {
                 sql = "update user_pwd set user_name=?,user_name1 =?, user_pwd=? where user_id =?";
-                values = new object[] { cbo_WorkAs.Text, txt_username.Text, txt_pwd.Text, cheack };
+                values = new object[] { cbo_WorkAs.Text, txt_username.Text, Module_Invoice.Password_Hash(txt_pwd.Text), cheack };
             }
 
             try
@@ -691,6 +691,8 @@ namespace GalmeVio
             txt_pwd.Text = "";
             txt_retype.Text = "";
             cheack = 0;
+            cbo_WorkAs.SelectedIndex = -1;
+            btn_ok.Text = "Ok";
         }
 
         private void btn_exit_Click(object sender, EventArgs e)
@@ -753,7 +755,7 @@ namespace GalmeVio
                 return_value = true;
             }
 
-            if (txt_retype.Text == "")
+            if (txt_retype.Text == "" || txt_retype.Text != txt_pwd.Text)
             {
                 i += 1;
                 msg = msg + Conversions.ToString(i) + ". Retype Password" + Constants.vbNewLine;
@@ -803,6 +805,7 @@ namespace GalmeVio
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

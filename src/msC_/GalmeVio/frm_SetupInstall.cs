@@ -1061,16 +1061,16 @@ namespace GalmeVio
             if (string.Compare(prod_dbtype, "ACC") == 0)
             {
                 if (!string.IsNullOrEmpty(Module_Invoice.tdbpath))
-                    constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + tdbpass + ";jet oledb:database password=YOUR_DB_PASSWORD;Persist Security Info=True;";
+                    constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Module_Invoice.tdbpath + ";jet oledb:database password=YOUR_DB_PASSWORD;Persist Security Info=True;";
                 else
                     constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\" + tdbname + ";jet oledb:database password=YOUR_DB_PASSWORD;Persist Security Info=True;";
             }
             else
             {
                 if (string.IsNullOrEmpty(tdbpass))
-                    constr = "Data Source=" + Module_Invoice.tdbpath + ";Initial Catalog=" + tdbname + @";Integrated Security=True;Pooling=False;Connect Timeout=300000";
+                    constr = "Provider=SQLOLEDB;Data Source=" + Module_Invoice.tdbpath + ";Initial Catalog=" + tdbname + @";Integrated Security=SSPI;Pooling=False;Connect Timeout=300000";
                 else
-                    constr = "Data Source=" + Module_Invoice.tdbpath + ";Initial Catalog=" + tdbname + ";User Id=" + tdbusername + ";Password=" + tdbpass + ";Integrated Security=False;Connect Timeout=300000";
+                    constr = "Provider=SQLOLEDB;Data Source=" + Module_Invoice.tdbpath + ";Initial Catalog=" + tdbname + ";User Id=" + tdbusername + ";Password=" + tdbpass + ";Integrated Security=False;Connect Timeout=300000";
             }
 
             rs_con = new OleDbConnection(constr);
@@ -1592,6 +1592,7 @@ namespace GalmeVio
                             MessageBox.Show("Invalid Server Name");
                             txt_server.Text = "";
                         }
+                        Master_conn.Close();
                     }
 
                     if (opt_dsnacc.Checked)
@@ -1599,6 +1600,7 @@ namespace GalmeVio
                         string constr = "DSN=" + Strings.Trim(txt_server.Text) + ";Pwd=YOUR_DB_PASSWORD";
                         var con = new OdbcConnection(constr);
                         con.Open();
+                        con.Close();
                     }
 
                     if (opt_dsnsql.Checked)
@@ -1606,6 +1608,7 @@ namespace GalmeVio
                         string constr = "DSN=" + Strings.Trim(txt_server.Text);
                         var con = new OdbcConnection(constr);
                         con.Open();
+                        con.Close();
                     }
                 }
             }
@@ -1618,8 +1621,8 @@ namespace GalmeVio
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            OpenFileDialog1.ShowDialog();
-            txt_server.Text = OpenFileDialog1.FileName;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                txt_server.Text = OpenFileDialog1.FileName;
         }
 
         private void txt_licno_KeyPress(object sender, KeyPressEventArgs e)

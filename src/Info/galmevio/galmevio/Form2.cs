@@ -96,6 +96,8 @@ namespace GalmeVio
         private void Form2_Disposed(Object sender, EventArgs e)
         {
 
+            if (!App_Excel.Visible)
+                App_Excel.Quit();
             wb = null;
             ws = null;
             App_Excel = null;
@@ -309,7 +311,10 @@ namespace GalmeVio
             if (flag_view)
                 App_Excel.Visible = true;
             else
+            {
                 ws.PrintOut();
+                wb.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+            }
         }
 
         public void create_report_html()
