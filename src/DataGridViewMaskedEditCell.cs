@@ -49,7 +49,7 @@ namespace GalmeVio
 
             // now set the editing controls content to that of the cell BEFORE the editing
             // control is shown:
-            if (!IsNothing(RuntimeHelpers.GetObjectValue(this.Value)))
+            if (!IsNothing(this.Value))
                 custom_editing_control.Text = this.Value.ToString();
             else
             {

@@ -39,11 +39,11 @@ namespace GalmeVio
 
             if (dt.Tables[0].Rows.Count > 0)
             {
-                txti_code.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_code"], ""))));
-                txti_unit.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["unit"], ""))));
-                txt_irate.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_mrp"], ""))));
-                txti_name.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_name"], ""))));
-                txth_name.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_hname"], ""))));
+                txti_code.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_code"], "")));
+                txti_unit.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["unit"], "")));
+                txt_irate.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_mrp"], "")));
+                txti_name.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_name"], "")));
+                txth_name.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt.Tables[0].Rows[0]["item_hname"], "")));
 
 
                 fill_lotno();
@@ -51,13 +51,13 @@ namespace GalmeVio
                 if (dgv_lot.Rows.Count <= 2)
                 {
 
-                    txt_lotno.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[2].Value, ""))));
-                    txt_mfd_date.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[3].Value, ""))));
-                    if (Strings.Len(RuntimeHelpers.GetObjectValue(dgv_lot.Rows[0].Cells[4].Value)) != 10)
+                    txt_lotno.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[2].Value, "")));
+                    txt_mfd_date.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[3].Value, "")));
+                    if (Strings.Len(dgv_lot.Rows[0].Cells[4].Value) != 10)
                         txt_expdate.Text = "";
                     else
                     {
-                        txt_expdate.Text = ((string)Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[4].Value, ""))));
+                        txt_expdate.Text = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dgv_lot.Rows[0].Cells[4].Value, "")));
                     }
 
 
@@ -210,7 +210,7 @@ namespace GalmeVio
                 {
                     cmd_item_mrp = "update item_m set item_mrp = ? where item_code=?";
                     cmd_item_mrp_update = new OleDbCommand(cmd_item_mrp, Module_Invoice.con);
-                    cmd_item_mrp_update.Parameters.AddWithValue("@item_mrp", Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[i].Cells[5].Value)));
+                    cmd_item_mrp_update.Parameters.AddWithValue("@item_mrp", Conversion.Val(dgv_item.Rows[i].Cells[5].Value));
                     cmd_item_mrp_update.Parameters.AddWithValue("@item_code", Conversions.ToString(Operators.ConcatenateObject(dgv_item.Rows[i].Cells[1].Value, "")));
                     cmd_item_mrp_update.ExecuteNonQuery();
                 }
@@ -262,9 +262,9 @@ namespace GalmeVio
                 dgv_item.Rows[row_count_detail].Cells[5].Value = txt_irate.Text;
                 dgv_item.Rows[row_count_detail].Cells[9].Value = txth_name.Text;
 
-                dgv_item.Rows[row_count_detail].Cells[6].Value = Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[4].Value)) * Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[5].Value));
-                dgv_item.Rows[row_count_detail].Cells[8].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[6].Value);
-                dgv_item.Rows[row_count_detail].Cells[7].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[0].Value);
+                dgv_item.Rows[row_count_detail].Cells[6].Value = Conversion.Val(dgv_item.Rows[row_count_detail].Cells[4].Value) * Conversion.Val(dgv_item.Rows[row_count_detail].Cells[5].Value);
+                dgv_item.Rows[row_count_detail].Cells[8].Value = dgv_item.Rows[row_count_detail].Cells[6].Value;
+                dgv_item.Rows[row_count_detail].Cells[7].Value = dgv_item.Rows[row_count_detail].Cells[0].Value;
                 dgv_item.Rows[row_count_detail].Cells[11].Value = txt_lotno.Text;
                 dgv_item.Rows[row_count_detail].Cells[12].Value = txt_mfd_date.Text;
                 dgv_item.Rows[row_count_detail].Cells[13].Value = txt_expdate.Text;
@@ -273,7 +273,7 @@ namespace GalmeVio
                 {
                     if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[row_count_detail].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_item.Rows[row_count_detail].Cells[7].Value)), false))
                     {
-                        flt_t_amount = Math.Round(flt_t_amount + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[8].Value)), 2);
+                        flt_t_amount = Math.Round(flt_t_amount + Conversion.Val(dgv_item.Rows[row_count_detail].Cells[8].Value), 2);
                         dgv_item.Rows[row_count_detail].Cells[6].Value = flt_t_amount;
                         if (Operators.ConditionalCompareObjectEqual(dgv_item.Rows[row_count_detail].Cells[6].Value, 0, false))
                             dgv_item.Rows[row_count_detail].Cells[6].Value = "";
@@ -289,7 +289,7 @@ namespace GalmeVio
                                 if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[item_row].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_cust.Rows[i].Cells[0].Value)), false))
                                 {
                                     item_count = item_count + 1;
-                                    cust_amount = cust_amount + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[item_row].Cells[6].Value));
+                                    cust_amount = cust_amount + Conversion.Val(dgv_item.Rows[item_row].Cells[6].Value);
 
                                     dgv_cust.Rows[i].Cells[2].Value = cust_amount;
 
@@ -315,7 +315,7 @@ namespace GalmeVio
                     {
                         if (Operators.ConditionalCompareObjectEqual(dgv_cust.Rows[i].Cells[0].Value, scan_code, false))
                         {
-                            dgv_cust.Rows[i].Cells[2].Value = Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_cust.Rows[i].Cells[2].Value)) - Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[row_count_detail].Cells[6].Value));
+                            dgv_cust.Rows[i].Cells[2].Value = Conversion.Val(dgv_cust.Rows[i].Cells[2].Value) - Conversion.Val(dgv_item.Rows[row_count_detail].Cells[6].Value);
                             if (Operators.ConditionalCompareObjectEqual(dgv_cust.Rows[i].Cells[2].Value, 0, false))
                                 dgv_cust.Rows[i].Cells[2].Value = "";
                         }
@@ -369,7 +369,7 @@ namespace GalmeVio
                 {
                     irate_update = "update item_m set item_mrp = ? where item_code=?";
                     cmd_itemmrp = new OleDbCommand(irate_update, Module_Invoice.con);
-                    cmd_itemmrp.Parameters.AddWithValue("@item_mrp", Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[i].Cells[5].Value)));
+                    cmd_itemmrp.Parameters.AddWithValue("@item_mrp", Conversion.Val(dgv_item.Rows[i].Cells[5].Value));
                     cmd_itemmrp.Parameters.AddWithValue("@item_code", Conversions.ToString(Operators.ConcatenateObject(dgv_item.Rows[i].Cells[1].Value, "")));
                     cmd_itemmrp.ExecuteNonQuery();
                 }

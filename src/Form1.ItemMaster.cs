@@ -86,10 +86,10 @@ namespace GalmeVio
 
 		private void txticode_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == Strings.AscW('\r'))
+			if (e.KeyChar == '\r')
 				SendKeys.Send("\t");
 
-			if (e.KeyChar == Strings.AscW('\''))
+			if (e.KeyChar == '\'')
 				e.Handled = true;
 		}
 
@@ -272,7 +272,7 @@ namespace GalmeVio
 
 		private void lst_item_master_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if ((e.KeyChar == Strings.AscW('\r') | e.KeyChar == ' '))
+			if ((e.KeyChar == '\r' | e.KeyChar == ' '))
 			{
 				try
 				{
@@ -336,7 +336,7 @@ namespace GalmeVio
 				{
 					if (!(char.IsLetter(e.KeyChar) | char.IsControl(e.KeyChar) | e.KeyChar == '.'))
 						e.Handled = true;
-					if (e.KeyChar == Strings.AscW('\''))
+					if (e.KeyChar == '\'')
 						e.Handled = true;
 				}
 				if (dgv_item.CurrentCell.ColumnIndex == 2)
@@ -378,7 +378,7 @@ namespace GalmeVio
 
 					if (Operators.ConditionalCompareObjectEqual(dgv_item.CurrentRow.Cells[4].Value, 0, false))
 						dgv_item.Rows.Remove(dgv_item.CurrentRow);
-					if (e.KeyChar == Strings.AscW('\r'))
+					if (e.KeyChar == '\r')
 						txti_code.Focus();
 				}
 
@@ -476,35 +476,35 @@ namespace GalmeVio
 
 		private void txtename_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == Strings.AscW('\r'))
+			if (e.KeyChar == '\r')
 				SendKeys.Send("\t");
 
-			if (e.KeyChar == Strings.AscW('\''))
+			if (e.KeyChar == '\'')
 				e.Handled = true;
 		}
 
 		private void txthname_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == Strings.AscW('\r'))
+			if (e.KeyChar == '\r')
 				SendKeys.Send("\t");
 
-			if (e.KeyChar == Strings.AscW('\''))
+			if (e.KeyChar == '\'')
 				e.Handled = true;
 		}
 
 		private void txtunit_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == Strings.AscW('\r'))
+			if (e.KeyChar == '\r')
 				SendKeys.Send("\t");
 
-			if (e.KeyChar == Strings.AscW('\''))
+			if (e.KeyChar == '\'')
 				e.Handled = true;
 		}
 
 		private void txtrate_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			e.Handled = true;
-			if (e.KeyChar == Strings.AscW('/'))
+			if (e.KeyChar == '/')
 				e.Handled = true;
 			else
 			{
@@ -512,18 +512,18 @@ namespace GalmeVio
 					e.Handled = false;
 				if (e.KeyChar >= '-' & e.KeyChar <= '9')
 					e.Handled = false;
-				if (e.KeyChar == Conversions.ToChar(" "))
+				if (e.KeyChar == ' ')
 					e.Handled = false;
 				if (e.KeyChar >= '(' & e.KeyChar <= ')')
 					e.Handled = true;
-				if (e.KeyChar == Strings.AscW('.'))
+				if (e.KeyChar == '.')
 				{
 					if (txtrate.Text.Contains("."))
 						e.Handled = true;
 				}
-				if (e.KeyChar == Strings.AscW('\r') | e.KeyChar == Conversions.ToChar(" "))
+				if (e.KeyChar == '\r' | e.KeyChar == ' ')
 					txtrate.Focus();
-				if (e.KeyChar == Strings.AscW('\r'))
+				if (e.KeyChar == '\r')
 					SendKeys.Send("\t");
 			}
 		}

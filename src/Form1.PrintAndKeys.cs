@@ -70,7 +70,7 @@ namespace GalmeVio
 						objstreamwriter.WriteLine("Item Name    Qty with Unit   Rate   Amount");
 						objstreamwriter.WriteLine("---------------------------------------");
 						for (lst_index = 0; lst_index <= (dgv_item.Rows.Count - 1); lst_index++) {
-							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(dgv_item.Rows[lst_index].Cells[0].Value, Strings.UCase(str_id), false), Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[lst_index].Cells[4].Value)) > 0))) {
+							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(dgv_item.Rows[lst_index].Cells[0].Value, Strings.UCase(str_id), false), Conversion.Val(dgv_item.Rows[lst_index].Cells[4].Value) > 0))) {
 								str_item = Strings.Left(Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[2].Value))) + Strings.Space(15), 15) + Strings.Left(Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[4].Value))) + " " + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[3].Value))) + Strings.Space(8), 8) + Strings.Right(Strings.Space(6) + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[5].Value))), 6) + Strings.Right(Strings.Space(8) + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[6].Value))), 8);
 								objstreamwriter.WriteLine(str_item);
 								//store the data into database
@@ -110,7 +110,7 @@ namespace GalmeVio
 							objstreamwriter.WriteLine("---------------------------------------");
 
 							for (lst_index = 0; lst_index <= (dgv_item.Rows.Count - 1); lst_index++) {
-								if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[lst_index].Cells[0].Value)), Strings.UCase(str_id), false), Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[lst_index].Cells[4].Value)) > 0))) {
+								if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[lst_index].Cells[0].Value)), Strings.UCase(str_id), false), Conversion.Val(dgv_item.Rows[lst_index].Cells[4].Value) > 0))) {
 									str_item = Strings.Left(Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[2].Value))) + Strings.Space(15), 15) + Strings.Left(Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[4].Value))) + " " + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[3].Value))) + Strings.Space(8), 8) + Strings.Right(Strings.Space(6) + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[5].Value))), 6) + Strings.Right(Strings.Space(8) + Strings.UCase(Strings.Trim(Conversions.ToString(dgv_item.Rows[lst_index].Cells[6].Value))), 8);
 									objstreamwriter.WriteLine(str_item);
 									//store the data into database
@@ -144,9 +144,9 @@ namespace GalmeVio
 				}
 
 				if (rep_view) {
-					object oShell = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("WScript.Shell", ""));
+					object oShell = Interaction.CreateObject("WScript.Shell", "");
 					string opencmd = "c:\\reports\\invoice.txt";
-                    NewLateBinding.LateCall(RuntimeHelpers.GetObjectValue(oShell), null, "Run", new object[] {
+                    NewLateBinding.LateCall(oShell, null, "Run", new object[] {
 				"cmd /c " + opencmd,
 				1,
 				true

@@ -25,7 +25,7 @@ namespace GalmeVio
 				double cst = 0.0;
 				string cst_no;
 				rw1 = dgv_item.Rows.Count;
-				rw2 = Conversions.ToInteger(Operators.SubtractObject(rw1, 1));
+				rw2 = rw1 - 1;
 				txtamount.Text = Conversions.ToString(Conversion.Val(txt_irate.Text) * Conversion.Val(txtqty.Text));
 				dgv_item.Rows[rw2].Cells[0].Value = Strings.UCase(txtid.Text);
 				dgv_item.Rows[rw2].Cells[1].Value = txti_code.Text;
@@ -34,9 +34,9 @@ namespace GalmeVio
 				dgv_item.Rows[rw2].Cells[4].Value = txtqty.Text;
 				dgv_item.Rows[rw2].Cells[5].Value = txt_irate.Text;
 				dgv_item.Rows[rw2].Cells[9].Value = txth_name.Text;
-				dgv_item.Rows[rw2].Cells[6].Value = Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[4].Value)) * Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[5].Value));
-				dgv_item.Rows[rw2].Cells[8].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[6].Value);
-				dgv_item.Rows[rw2].Cells[7].Value = RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[0].Value);
+				dgv_item.Rows[rw2].Cells[6].Value = Conversion.Val(dgv_item.Rows[rw2].Cells[4].Value) * Conversion.Val(dgv_item.Rows[rw2].Cells[5].Value);
+				dgv_item.Rows[rw2].Cells[8].Value = dgv_item.Rows[rw2].Cells[6].Value;
+				dgv_item.Rows[rw2].Cells[7].Value = dgv_item.Rows[rw2].Cells[0].Value;
 				dgv_item.Rows[rw2].Cells[11].Value = txt_lotno.Text;
 				dgv_item.Rows[rw2].Cells[12].Value = txt_mfd_date.Text;
 				dgv_item.Rows[rw2].Cells[13].Value = txt_expdate.Text;
@@ -44,27 +44,27 @@ namespace GalmeVio
 				{
 					if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(dgv_item.Rows[rw2].Cells[0].Value)), Strings.UCase(Conversions.ToString(dgv_item.Rows[rw2].Cells[7].Value)), false))
 					{
-						tot1 = Math.Round(tot1 + Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[8].Value)), 2);
+						tot1 = Math.Round(tot1 + Conversion.Val(dgv_item.Rows[rw2].Cells[8].Value), 2);
 						dgv_item.Rows[rw2].Cells[6].Value = tot1;
 						if (Operators.ConditionalCompareObjectEqual(dgv_item.Rows[rw2].Cells[6].Value, 0, false))
 							dgv_item.Rows[rw2].Cells[6].Value = "";
 						cst = 0.0;
 						{
 							var withBlock = dgv_cust;
-							int loopTo = Conversions.ToInteger(Operators.SubtractObject(withBlock.Rows.Count, 1));
+							int loopTo = withBlock.Rows.Count - 1;
 							ct = 0;
 							while (ct <= loopTo)
 							{
 								{
 									var withBlock1 = dgv_item;
-									int loopTo1 = Conversions.ToInteger(Operators.SubtractObject(withBlock1.Rows.Count, 1));
+									int loopTo1 = withBlock1.Rows.Count - 1;
 									i = 0;
 									while (i <= loopTo1)
 									{
 										if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(withBlock1.Rows[i].Cells[0].Value)), Strings.UCase(Conversions.ToString(withBlock.Rows[ct].Cells[0].Value)), false))
 										{
 											cnt = cnt + 1;
-											cst = cst + Conversion.Val(RuntimeHelpers.GetObjectValue(withBlock1.Rows[i].Cells[6].Value));
+											cst = cst + Conversion.Val(withBlock1.Rows[i].Cells[6].Value);
 											withBlock.Rows[ct].Cells[2].Value = cst;
 											if (Operators.ConditionalCompareObjectEqual(withBlock.Rows[ct].Cells[2].Value, 0, false))
 												withBlock.Rows[ct].Cells[2].Value = "";
@@ -88,15 +88,15 @@ namespace GalmeVio
 					cst_no = Conversions.ToString(dgv_item.Rows[rw2].Cells[7].Value);
 					{
 						var withBlock2 = dgv_cust;
-						int loopTo2 = Conversions.ToInteger(Operators.SubtractObject(withBlock2.Rows.Count, 1));
+						int loopTo2 = withBlock2.Rows.Count - 1;
 						for (ct = 0; ct <= loopTo2; ct++)
 						{
 							if (Operators.ConditionalCompareObjectEqual(withBlock2.Rows[ct].Cells[0].Value, cst_no, false))
 							{
-								withBlock2.Rows[ct].Cells[2].Value = Conversion.Val(RuntimeHelpers.GetObjectValue(withBlock2.Rows[ct].Cells[2].Value)) - Conversion.Val(RuntimeHelpers.GetObjectValue(dgv_item.Rows[rw2].Cells[6].Value));
+								withBlock2.Rows[ct].Cells[2].Value = Conversion.Val(withBlock2.Rows[ct].Cells[2].Value) - Conversion.Val(dgv_item.Rows[rw2].Cells[6].Value);
 								if (Operators.ConditionalCompareObjectEqual(withBlock2.Rows[ct].Cells[2].Value, 0, false))
 									withBlock2.Rows[ct].Cells[2].Value = "";
-								withBlock2.Rows[ct].Cells[3].Value = Conversion.Val(RuntimeHelpers.GetObjectValue(withBlock2.Rows[ct].Cells[3].Value)) - 1;
+								withBlock2.Rows[ct].Cells[3].Value = Conversion.Val(withBlock2.Rows[ct].Cells[3].Value) - 1;
 								if (Operators.ConditionalCompareObjectEqual(withBlock2.Rows[ct].Cells[3].Value, 0, false))
 									withBlock2.Rows[ct].Cells[3].Value = "";
 							}

@@ -137,7 +137,7 @@ namespace GalmeVio
             Heading = "Invoice Report";
             str_date = DateTime.Now.ToString("yyyyMMdd");
             string sDate;
-            sDate = Conversions.ToString(Module_Invoice.Select_Date(str_date));
+            sDate = Module_Invoice.Select_Date(str_date);
             transno = 0;
             str_query = "";
             str_query = "select max(txn_no) from txn_m";
@@ -165,8 +165,8 @@ namespace GalmeVio
                     cmd.Parameters.AddWithValue("@txn_amt", Conversions.ToString(Conversion.Val(Strings.Trim(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[6].Value)))));
                     cmd.Parameters.AddWithValue("@txn_no", Strings.Trim(transno.ToString()));
                     cmd.Parameters.AddWithValue("@txn_lotno", Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[11].Value) + "");
-                    cmd.Parameters.AddWithValue("@txn_expdt", Conversions.ToString(Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[13].Value))) + "");
-                    cmd.Parameters.AddWithValue("@txn_mfddt", Conversions.ToString(Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[12].Value))) + "");
+                    cmd.Parameters.AddWithValue("@txn_expdt", Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[13].Value)) + "");
+                    cmd.Parameters.AddWithValue("@txn_mfddt", Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[12].Value)) + "");
                     cmd.ExecuteNonQuery();
                 }
             }
@@ -347,7 +347,7 @@ namespace GalmeVio
             cust_name = "";
             str_date = DateTime.Now.ToString("yyyyMMdd");
             string sDate;
-            sDate = Conversions.ToString(Module_Invoice.Select_Date(str_date));
+            sDate = Module_Invoice.Select_Date(str_date);
             transno = 0;
             str_removeid = "";
             str_removeid = "select max(txn_no) from txn_m";
@@ -374,8 +374,8 @@ namespace GalmeVio
                     cmd.Parameters.AddWithValue("@txn_amt", Conversions.ToString(Conversion.Val(Strings.Trim(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[6].Value)))));
                     cmd.Parameters.AddWithValue("@txn_no", Strings.Trim(transno.ToString()));
                     cmd.Parameters.AddWithValue("@txn_lotno", Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[11].Value) + "");
-                    cmd.Parameters.AddWithValue("@txn_expdt", Conversions.ToString(Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[13].Value))) + "");
-                    cmd.Parameters.AddWithValue("@txn_mfddt", Conversions.ToString(Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[12].Value))) + "");
+                    cmd.Parameters.AddWithValue("@txn_expdt", Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[13].Value)) + "");
+                    cmd.Parameters.AddWithValue("@txn_mfddt", Module_Invoice.Insert_Date(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[12].Value)) + "");
                     cmd.ExecuteNonQuery();
                 }
             }
@@ -584,8 +584,8 @@ namespace GalmeVio
             str = "select t.txn_itemcode,it.item_name,t.txn_lotno,it.unit,sum(t.txn_amt) as transamt,sum(t.txn_itemqty) as transqty from txn_m t ,item_m it where t.txn_date >=? and t.txn_date <=?";
             str = str + " and t.txn_itemcode = it.item_code group  by t.txn_itemcode,it.item_name,t.txn_lotno,it.unit order by it.item_name,t.txn_lotno ";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -750,8 +750,8 @@ namespace GalmeVio
             str = "select t.txn_itemcode,it.item_name,t.txn_lotno,it.unit,sum(t.txn_amt) as transamt,sum(t.txn_itemqty) as transqty from txn_m t ,item_m it where t.txn_date >=? and t.txn_date <=?";
             str = str + " and t.txn_itemcode = it.item_code group  by t.txn_itemcode,it.item_name,t.txn_lotno,it.unit order by it.item_name,t.txn_lotno ";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -965,8 +965,8 @@ namespace GalmeVio
             str = "select txn_custname,sum(txn_amt) as transamt from txn_m where txn_date >=? and txn_date <=?";
             str = str + " group  by txn_custname order by txn_custname";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -1050,8 +1050,8 @@ namespace GalmeVio
             str = "select txn_custname,sum(txn_amt) as transamt from txn_m where txn_date >=? and txn_date <=?";
             str = str + " group  by txn_custname order by txn_custname";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -1146,8 +1146,8 @@ namespace GalmeVio
             Heading = "Invoice Wise Report";
             str = "select sum(txn_amt) as transamt,txn_no,txn_custname,txn_date  from txn_m where txn_date >=? and txn_date <=? group by txn_no,txn_date,txn_custname order by txn_no";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -1233,8 +1233,8 @@ namespace GalmeVio
             CmpName = Module_Invoice.Company_Name + "," + Module_Invoice.Company_add1 + " " + Module_Invoice.Company_add2;
             str = "select sum(txn_amt) as transamt,txn_no,txn_custname,txn_date  from txn_m where txn_date >=? and txn_date <=? group by txn_no,txn_date,txn_custname order by txn_no";
             adp = new OleDbDataAdapter(str, Module_Invoice.con);
-            adp.SelectCommand.Parameters.AddWithValue("@from_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text)) + "");
-            adp.SelectCommand.Parameters.AddWithValue("@to_date", Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text)) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@from_date", Module_Invoice.Insert_Date(txt_from_date.Text) + "");
+            adp.SelectCommand.Parameters.AddWithValue("@to_date", Module_Invoice.Insert_Date(txt_to_date.Text) + "");
             ds = new DataSet();
             adp.Fill(ds);
             {
@@ -1351,8 +1351,8 @@ namespace GalmeVio
                 temp = true;
             }
 
-            from_date = Conversions.ToString(Module_Invoice.Insert_Date(txt_from_date.Text));
-            str_remove = Conversions.ToString(Module_Invoice.Insert_Date(txt_to_date.Text));
+            from_date = Module_Invoice.Insert_Date(txt_from_date.Text);
+            str_remove = Module_Invoice.Insert_Date(txt_to_date.Text);
             if (Strings.Len(txt_from_date.Text) == 10 & Strings.Len(txt_to_date.Text) == 10)
             {
                 if (Conversions.ToInteger(Strings.Left(from_date, 4)) > Conversions.ToInteger(Strings.Left(str_remove, 4)))
@@ -1446,7 +1446,7 @@ namespace GalmeVio
         private void txt_from_date_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("\t");
         }
 
@@ -1485,7 +1485,7 @@ namespace GalmeVio
 
         private void txt_to_date_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("\t");
         }
 
@@ -1607,13 +1607,13 @@ namespace GalmeVio
 
         private void rdb_detail_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("\t");
         }
 
         private void rdb_summary_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("\t");
         }
     }

@@ -1468,25 +1468,25 @@ namespace GalmeVio
 
         private void txt_server_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_dbname_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_dbpass_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_dbusername_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
@@ -1627,25 +1627,25 @@ namespace GalmeVio
 
         private void txt_licno_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_cadd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_cname_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_cno_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
@@ -1672,13 +1672,13 @@ namespace GalmeVio
 
         private void txt_cpname_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 
         private void txt_email_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
                 SendKeys.Send("{TAB}");
         }
 

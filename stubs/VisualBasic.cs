@@ -76,7 +76,6 @@ namespace Microsoft.VisualBasic
         }
 
         public static char Chr(int CharCode) { return Convert.ToChar(CharCode); }
-        public static int AscW(char String) { return String; }
 
         public static string Format(object Expression, string Style = "")
         {
@@ -339,7 +338,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return ToDouble(Value) != 0d;
         }
 
-        public static char ToChar(string Value) { return string.IsNullOrEmpty(Value) ? '\0' : Value[0]; }
     }
 
     public static class Operators
