@@ -13,8 +13,8 @@ namespace GalmeVio
 		{
 			int ct = 0;
 			int cnt = 0;
-			bool Kk1 = Conversion.Val(txtqty.Text) == 0d || Operators.CompareString(txtqty.Text, "", false) == 0 || Operators.CompareString(txti_code.Text, "", false) == 0 || Operators.CompareString(txti_name.Text, "", false) == 0 || Operators.CompareString(txti_unit.Text, "", false) == 0 || Operators.CompareString(txt_irate.Text, "", false) == 0;
-			if (Kk1 == true)
+			bool line_incomplete = Conversion.Val(txtqty.Text) == 0d || Operators.CompareString(txtqty.Text, "", false) == 0 || Operators.CompareString(txti_code.Text, "", false) == 0 || Operators.CompareString(txti_name.Text, "", false) == 0 || Operators.CompareString(txti_unit.Text, "", false) == 0 || Operators.CompareString(txt_irate.Text, "", false) == 0;
+			if (line_incomplete)
 			{
 			}
 			else

@@ -10,7 +10,7 @@ namespace GalmeVio
 		////to fill item master lisbox//
 		private void fill_listmaster()
 		{
-			string atr = null;
+			string item_line = null;
 			global::System.Data.OleDb.OleDbDataAdapter da = default(global::System.Data.OleDb.OleDbDataAdapter);
 			global::System.Data.DataSet ds = default(global::System.Data.DataSet);
 			int i = 0;
@@ -27,8 +27,8 @@ namespace GalmeVio
 				lst_item_master.Items.Clear();
 				
 				for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-					atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + "";
-					lst_item_master.Items.Add(atr);
+					item_line = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + "";
+					lst_item_master.Items.Add(item_line);
 				}
 				
 				ds.Clear();
@@ -169,8 +169,7 @@ namespace GalmeVio
 		
 		private void chkinput_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
-			string atra = null;
-			string atr = null;
+			string item_line = null;
 			global::System.Data.OleDb.OleDbDataAdapter da = default(global::System.Data.OleDb.OleDbDataAdapter);
 			global::System.Data.DataSet ds = default(global::System.Data.DataSet);
 			int i = 0;
@@ -194,8 +193,8 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					
 					for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++) {
-						atr = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + "";
-						lst_item_master.Items.Add(atr);
+						item_line = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_hname"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["item_name"] + "")))) + "";
+						lst_item_master.Items.Add(item_line);
 					}
 					
 					
@@ -223,8 +222,8 @@ namespace GalmeVio
 					lst_item_master.Items.Clear();
 					lst_item_master.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Regular);
 					for (j = 0; j <= dsa.Tables[0].Rows.Count - 1; j++) {
-						atr = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")))) + "";
-						lst_item_master.Items.Add(atr);
+						item_line = Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")) + Strings.Space(100 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_name"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + ""))) + Strings.Space(20 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_code"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["unit"] + "")))) + Strings.UCase(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + ""))) + Strings.Space(10 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_mrp"] + "")))) + Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")) + Strings.Space(50 - Strings.Len(Strings.Trim(Conversions.ToString(dsa.Tables[0].Rows[j]["item_hname"] + "")))) + "";
+						lst_item_master.Items.Add(item_line);
 						
 					}
 					
@@ -241,9 +240,9 @@ namespace GalmeVio
 					dgv_item.Rows[row].Cells[2].Value = dgv_item.Rows[row].Cells[9].Value;
 					dgv_item.Rows[row].Cells[9].Value = temp;
 				}
-				atra = txti_name.Text;
+				temp = txti_name.Text;
 				txti_name.Text = txth_name.Text;
-				txth_name.Text = atra;
+				txth_name.Text = temp;
 				txti_code.Focus();
 			} catch (global::System.Exception ex) {
 				ProjectData.SetProjectError(ex);

@@ -321,8 +321,8 @@ namespace GalmeVio
         {
             Module_Invoice.connection();
             Module_Invoice.con.Open();
-            string Col_100;
-            string Col_250;
+            string exp_date;
+            string total_label;
             string item_name;
             OleDbCommand cmd = new OleDbCommand();
             int col_index;
@@ -330,7 +330,7 @@ namespace GalmeVio
             OleDbDataAdapter adp = new OleDbDataAdapter();
             DataSet ds = new DataSet();
             col_index = 0;
-            string Qty_200, Amt_150, Amt_150_1;
+            string qty_unit, amount, total_amount;
             Scripting.FileSystemObject obj_FSO;
             Scripting.TextStream obj_cfile, obj_create_excel;
             int transno;
@@ -341,7 +341,7 @@ namespace GalmeVio
             string cust_name, str_remove;
             string str_removeid;
             string CmpName;
-            Qty_200 = "";
+            qty_unit = "";
             Heading = "Invoice Report";
             str_removeid = "";
             cust_name = "";
@@ -450,53 +450,53 @@ namespace GalmeVio
 
                             exp_dt = exp_mfd + "/" + exp_dt;
                             if (Strings.Len(exp_dt) == 7)
-                                Col_100 = "'" + exp_dt;
+                                exp_date = "'" + exp_dt;
                             else
-                                Col_100 = "'";
-                            Qty_200 = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_itemqty"] + "")) + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["unit"] + ""))) + "";
-                            Amt_150 = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_amt"] + ""));
+                                exp_date = "'";
+                            qty_unit = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_itemqty"] + "")) + "  " + Strings.UCase(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["unit"] + ""))) + "";
+                            amount = Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_amt"] + ""));
                             Total_Amt += Conversions.ToDouble(Strings.Trim(Conversions.ToString(withBlock.Tables[0].Rows[i]["txn_amt"] + "")));
 
                             if (Operators.CompareString(item_name, "", false) == 0)
                                 item_name = ".";
                             if (Operators.CompareString(lot_no, "", false) == 0)
                                 lot_no = "NA";
-                            if (Operators.CompareString(Col_100, "", false) == 0)
-                                Col_100 = "'";
-                            if (Operators.CompareString(Qty_200, "", false) == 0)
-                                Qty_200 = "0";
-                            if (Operators.CompareString(Amt_150, "", false) == 0)
-                                Amt_150 = "0";
+                            if (Operators.CompareString(exp_date, "", false) == 0)
+                                exp_date = "'";
+                            if (Operators.CompareString(qty_unit, "", false) == 0)
+                                qty_unit = "0";
+                            if (Operators.CompareString(amount, "", false) == 0)
+                                amount = "0";
 
 
 
                             sb.Append("<td><font face='Times New Roman' size=2px>" + lot_no + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Col_100 + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Qty_200 + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Amt_150 + "</font></td></tr>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + exp_date + "</font></td>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + qty_unit + "</font></td>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + amount + "</font></td></tr>");
 
 
                             item_name = "";
                             lot_no = "";
-                            Col_100 = "";
-                            Qty_200 = "";
-                            Amt_150 = "";
+                            exp_date = "";
+                            qty_unit = "";
+                            amount = "";
 
 
                             CurrentRow_No += 1D;
                         }
                     }
 
-                    Col_250 = "Total Amount";
-                    Amt_150_1 = Conversions.ToString(Total_Amt);
-                    sb.Append("<tr><td colspan=4><font face='Times New Roman' size=2px>" + Col_250 + "</font></td>");
-                    sb.Append("<td><font face='Times New Roman' size=2px>" + Amt_150_1 + "</font></td></tr>");
-                    if (Operators.CompareString(Col_250, "", false) == 0)
-                        Col_250 = ".";
-                    if (Operators.CompareString(Amt_150_1, "", false) == 0)
-                        Amt_150_1 = "0";
-                    Amt_150_1 = "";
-                    Col_250 = "";
+                    total_label = "Total Amount";
+                    total_amount = Conversions.ToString(Total_Amt);
+                    sb.Append("<tr><td colspan=4><font face='Times New Roman' size=2px>" + total_label + "</font></td>");
+                    sb.Append("<td><font face='Times New Roman' size=2px>" + total_amount + "</font></td></tr>");
+                    if (Operators.CompareString(total_label, "", false) == 0)
+                        total_label = ".";
+                    if (Operators.CompareString(total_amount, "", false) == 0)
+                        total_amount = "0";
+                    total_amount = "";
+                    total_label = "";
 
                     i = i + 1;
                     if (i != withBlock.Tables[0].Rows.Count)
@@ -524,12 +524,12 @@ namespace GalmeVio
                     Interaction.Shell("EXPLORER.EXE C:\\Reports\\" + Heading + ".htm", AppWinStyle.MinimizedFocus);
                     var temp_col_count = My.MyProject.Forms.Form1.dgv_item.Rows.Count - 1;
                     bool find_flag = true;
-                    var SampleVariable = Conversions.ToString(0);
+                    int start_row = 0;
                     while (true)
                     {
                         find_flag = false;
                         int a;
-                        for (a = Conversions.ToInteger(SampleVariable); a <= temp_col_count; a++)
+                        for (a = start_row; a <= temp_col_count; a++)
                         {
 
                             if (Operators.ConditionalCompareObjectEqual(Strings.UCase(Conversions.ToString(My.MyProject.Forms.Form1.dgv_item.Rows[a].Cells[0].Value)), Strings.UCase(My.MyProject.Forms.Form1.str_id), false))
@@ -541,7 +541,7 @@ namespace GalmeVio
                             }
                         }
 
-                        SampleVariable = Conversions.ToString(a);
+                        start_row = a;
                         if (!find_flag)
                         {
                             break;
@@ -1037,7 +1037,7 @@ namespace GalmeVio
             Module_Invoice.con.Open();
             string cust_name, transamt;
             OleDbCommand cmd = new OleDbCommand();
-            string Amt_150;
+            string total_amount;
             OleDbDataAdapter adp = new OleDbDataAdapter();
             DataSet ds = new DataSet();
             Scripting.FileSystemObject obj_FSO;
@@ -1103,17 +1103,17 @@ namespace GalmeVio
                         }
                     }
 
-                    string Col_2901;
-                    Col_2901 = "Total Amount";
-                    Amt_150 = Conversions.ToString(Total_Amt);
-                    sb.Append("<tr><td><font face='Times New Roman' size=2px>" + Col_2901 + "</font></td>");
-                    sb.Append("<td><font face='Times New Roman' size=2px>" + Amt_150 + "</font></td></tr>");
-                    if (Operators.CompareString(Col_2901, "", false) == 0)
-                        Col_2901 = ".";
-                    if (Operators.CompareString(Amt_150, "", false) == 0)
-                        Amt_150 = "0";
-                    Amt_150 = "";
-                    Col_2901 = "";
+                    string total_label;
+                    total_label = "Total Amount";
+                    total_amount = Conversions.ToString(Total_Amt);
+                    sb.Append("<tr><td><font face='Times New Roman' size=2px>" + total_label + "</font></td>");
+                    sb.Append("<td><font face='Times New Roman' size=2px>" + total_amount + "</font></td></tr>");
+                    if (Operators.CompareString(total_label, "", false) == 0)
+                        total_label = ".";
+                    if (Operators.CompareString(total_amount, "", false) == 0)
+                        total_amount = "0";
+                    total_amount = "";
+                    total_label = "";
 
                     sb.Append("</table>");
                     obj_FSO = new Scripting.FileSystemObjectClass();
@@ -1218,7 +1218,7 @@ namespace GalmeVio
         {
             Module_Invoice.connection();
             Module_Invoice.con.Open();
-            string Col_100, Col_1000, Col_290, Amt_150;
+            string memo_no, memo_date, customer, amount;
             OleDbCommand cmd = new OleDbCommand();
             string str;
             OleDbDataAdapter adp = new OleDbDataAdapter();
@@ -1267,29 +1267,29 @@ namespace GalmeVio
                         {
 
                             CurrentRow_No += 1D;
-                            Col_100 = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["txn_no"] + ""));
+                            memo_no = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["txn_no"] + ""));
                             rem_date = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["txn_date"] + ""));
-                            Col_1000 = Conversions.ToString(Operators.ConcatenateObject("'", Module_Invoice.Select_Date(rem_date)));
-                            Col_290 = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["txn_custname"] + ""));
-                            Amt_150 = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["transamt"] + ""));
+                            memo_date = Conversions.ToString(Operators.ConcatenateObject("'", Module_Invoice.Select_Date(rem_date)));
+                            customer = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["txn_custname"] + ""));
+                            amount = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["transamt"] + ""));
                             Total_Amt += Conversions.ToDouble(Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[i]["transamt"] + "")));
-                            sb.Append("<tr><td><font face='Times New Roman' size=2px>" + Col_100 + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Col_1000 + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Col_290 + "</font></td>");
-                            sb.Append("<td><font face='Times New Roman' size=2px>" + Amt_150 + "</font></td></tr>");
+                            sb.Append("<tr><td><font face='Times New Roman' size=2px>" + memo_no + "</font></td>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + memo_date + "</font></td>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + customer + "</font></td>");
+                            sb.Append("<td><font face='Times New Roman' size=2px>" + amount + "</font></td></tr>");
 
-                            if (Operators.CompareString(Col_100, "", false) == 0)
-                                Col_100 = ".";
-                            if (Operators.CompareString(Col_1000, "", false) == 0)
-                                Col_1000 = ".";
-                            if (Operators.CompareString(Col_290, "", false) == 0)
-                                Col_290 = ".";
-                            if (Operators.CompareString(Amt_150, "", false) == 0)
-                                Amt_150 = "0";
-                            Col_100 = "";
-                            Col_1000 = "";
-                            Col_290 = "";
-                            Amt_150 = "";
+                            if (Operators.CompareString(memo_no, "", false) == 0)
+                                memo_no = ".";
+                            if (Operators.CompareString(memo_date, "", false) == 0)
+                                memo_date = ".";
+                            if (Operators.CompareString(customer, "", false) == 0)
+                                customer = ".";
+                            if (Operators.CompareString(amount, "", false) == 0)
+                                amount = "0";
+                            memo_no = "";
+                            memo_date = "";
+                            customer = "";
+                            amount = "";
                             CurrentRow_No += 1D;
                         }
                     }

@@ -12,7 +12,7 @@ namespace GalmeVio
     {
         private DataSet ds;
         private int flagcp;
-        private int cheack;
+        private int user_id;
         private static List<WeakReference> __ENCList = new List<WeakReference>();
 
         public frm_change_pwd() : base()
@@ -67,10 +67,10 @@ namespace GalmeVio
                         string Query = "update user_pwd set user_pwd = ? where user_id = ?";
                         if (Module_Invoice.con.State == ConnectionState.Closed)
                             Module_Invoice.con.Open();
-                        var cmd_sales = new OleDbCommand(Query, Module_Invoice.con);
-                        cmd_sales.Parameters.AddWithValue("?", Module_Invoice.Password_Hash(Strings.Trim(txt_newpwd.Text)));
-                        cmd_sales.Parameters.AddWithValue("?", id);
-                        int j = cmd_sales.ExecuteNonQuery();
+                        var cmd_pwd = new OleDbCommand(Query, Module_Invoice.con);
+                        cmd_pwd.Parameters.AddWithValue("?", Module_Invoice.Password_Hash(Strings.Trim(txt_newpwd.Text)));
+                        cmd_pwd.Parameters.AddWithValue("?", id);
+                        int j = cmd_pwd.ExecuteNonQuery();
                         if (j > 0)
                         {
                             System.Windows.Forms.MessageBox.Show("Password Changed");
@@ -163,7 +163,7 @@ namespace GalmeVio
                 var da = new OleDbDataAdapter(ss, Module_Invoice.con);
                 da.SelectCommand.Parameters.AddWithValue("?", Strings.Trim(txt_username.Text));
                 da.Fill(ds);
-                cheack = Conversions.ToInteger(ds.Tables[0].Rows[0]["user_id"]);
+                user_id = Conversions.ToInteger(ds.Tables[0].Rows[0]["user_id"]);
                 txt_username.Text = Strings.Trim(Conversions.ToString(ds.Tables[0].Rows[0]["user_name1"]));
             }
             catch (Exception ex)

@@ -635,7 +635,7 @@ namespace GalmeVio
         string chkcond;
         string division;
         int User_Status;
-        int cheack;
+        int user_id;
         private void btn_ok_Click(object sender, EventArgs e)
         {
             string sql;
@@ -644,7 +644,7 @@ namespace GalmeVio
             if (Check_Empty() == true)
                 return;
 
-            if (cheack == 0)
+            if (user_id == 0)
             {
                 sql = "";
                 sql = "insert into user_pwd(user_name,user_name1,user_pwd,user_status,user_Account) values (?, ?, ?,-1,'y')";
@@ -653,7 +653,7 @@ namespace GalmeVio
             else
             {
                 sql = "update user_pwd set user_name=?,user_name1 =?, user_pwd=? where user_id =?";
-                values = new object[] { cbo_WorkAs.Text, txt_username.Text, Module_Invoice.Password_Hash(txt_pwd.Text), cheack };
+                values = new object[] { cbo_WorkAs.Text, txt_username.Text, Module_Invoice.Password_Hash(txt_pwd.Text), user_id };
             }
 
             try
@@ -675,7 +675,7 @@ namespace GalmeVio
             }
             finally
             {
-                cheack = 0;
+                user_id = 0;
                 txt_username.Text = "";
                 txt_pwd.Text = "";
                 txt_retype.Text = "";
@@ -690,7 +690,7 @@ namespace GalmeVio
             txt_username.Text = "";
             txt_pwd.Text = "";
             txt_retype.Text = "";
-            cheack = 0;
+            user_id = 0;
             cbo_WorkAs.SelectedIndex = -1;
             btn_ok.Text = "Ok";
         }
@@ -783,8 +783,8 @@ namespace GalmeVio
                 adp.Fill(ds);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    cheack = Conversions.ToInteger(ds.Tables[0].Rows[0]["user_id"]);
-                    if (cheack != 0)
+                    user_id = Conversions.ToInteger(ds.Tables[0].Rows[0]["user_id"]);
+                    if (user_id != 0)
                     {
                         MessageBox.Show("This User Already Exits");
                         btn_ok.Text = "Update";
@@ -798,7 +798,7 @@ namespace GalmeVio
                     txt_pwd.Text = "";
                     txt_retype.Text = "";
                     cbo_WorkAs.SelectedIndex = -1;
-                    cheack = 0;
+                    user_id = 0;
                 }
                 ds.Clear();
                 ds = null;
